@@ -17,6 +17,9 @@ namespace SpringSharpMono
         public float pctWeightConning;
         public float beltCover;
         public float bulkheadBeam;
+        public float beltMain, beltMainLength, beltMainHeight, beltMainIncline, beltEnds, beltEndsLength, beltEndsHeight;
+        public float beltUpper, beltUpperLength, beltUpperHeight, bulge, bulgeLength, bulgeHeight;
+        public float bulkhead, bulkheadLength, bulkheadHeight, deck, deckFC, deckQD, conningFor, conningAft;
         public TextBox beltMainBox;
         public TextBox beltMainLengthBox;
         public TextBox beltMainHeightBox;

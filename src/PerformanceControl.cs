@@ -7,6 +7,9 @@ namespace SpringSharpMono
     public class PerformanceControl : UserControl
     {
         public float dispMaxLoad;
+        public float dispLight, dispStandard, dispNormal, cost, roomDeck, stability, steadiness, seaboat, recoil, flotation;
+        public float structWeight, strengthCross, strengthLong, superFactorLong;
+        public int trim;
         public float roomHull;
         public float strengthComp;
         public TextBox trimBox;

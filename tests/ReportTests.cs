@@ -1,0 +1,85 @@
+using System.Drawing;
+using System.Windows.Forms;
+using Xunit;
+
+namespace SpringSharpMono.Tests
+{
+    public class ReportTests
+    {
+        private static void EnterDesign(MainForm main)
+        {
+            main.hullControl.shipNameBox.Text = "Testship";
+            main.hullControl.lengthWLBox.Text = "500";
+            main.hullControl.beamBox.Text = "60";
+            main.hullControl.draughtNormBox.Text = "20";
+            main.gunControl1.barrelsBox.Text = "8";
+            main.gunControl1.calibreBox.Text = "12";
+            main.engineControl.fuelCheckedList.SetItemChecked(0, true);
+            main.engineControl.FuelCheckedListSelectedIndexChanged(null, null);
+            main.engineControl.engineCheckedList.SetItemChecked(0, true);
+            main.engineControl.EngineCheckedListSelectedIndexChanged(null, null);
+            main.engineControl.driveCheckedList.SetItemChecked(0, true);
+            main.engineControl.DriveCheckedListSelectedIndexChanged(null, null);
+            main.engineControl.shaftsBox.Text = "2";
+            main.engineControl.speedMaxBox.Text = "18";
+            main.engineControl.speedCruiseBox.Text = "10";
+            main.engineControl.rangeBox.Text = "5000";
+        }
+
+        [Fact]
+        public void CreateFillsReportFromDesignAndNameEditMarksItStale()
+        {
+            MainForm main = Ui.Open();
+            try
+            {
+                EnterDesign(main);
+                Ui.Get<ToolStripMenuItem>(main, "createMenuStripMenuItem").PerformClick();
+                ReportControl report = Ui.Get<ReportControl>(main, "reportControl");
+                string text = report.reportBox.Text;
+                Assert.StartsWith("Testship", text);
+                Assert.Contains(main.performanceControl.dispNormal.ToString("n0") + " t normal", text);
+                Assert.Contains("8 - 12.00\" / 305 mm", main.gunControl1.descriptionBox.Text);
+                Assert.Contains(main.gunControl1.descriptionBox.Text, text);
+                Assert.Contains("Composite strength " + main.performanceControl.strengthComp.ToString("n2"), text);
+                Assert.Equal("Report - Report current but not saved:", report.reportlbl.Text);
+
+                main.hullControl.shipNameBox.Text = "Renamed";
+                Assert.Equal(Color.Red, report.reportBox.ForeColor);
+                Assert.Equal("Report - Report needs to be recreated:", report.reportlbl.Text);
+            }
+            finally
+            {
+                main.Dispose();
+            }
+        }
+
+        [Fact]
+        public void ReportListsOnlyWhatTheDesignHasReplacesEditsAndEndsWithAdditionalText()
+        {
+            MainForm main = Ui.Open();
+            try
+            {
+                ReportControl report = Ui.Get<ReportControl>(main, "reportControl");
+                main.weaponsControl.torpControl1.numberBox.Text = "2";
+                main.armourControl.beltMain = 10f;
+                main.armourControl.beltMainLength = 300f;
+                main.armourControl.beltMainHeight = 15f;
+                report.additionalTextBox.Text = "Built for trials";
+                report.reportBox.Text = "Old edited report";
+                report.ReportMaker();
+                string text = report.reportBox.Text;
+                Assert.DoesNotContain("Old edited report", text);
+                Assert.Contains("Main belt: 10.00\" / 254 mm, 300.00 ft / 91.44 m long, 15.00 ft / 4.57 m high", text);
+                Assert.DoesNotContain("End belts", text);
+                Assert.NotEqual("", main.weaponsControl.torpControl1.description);
+                Assert.Contains("\n" + main.weaponsControl.torpControl1.description + "\n", text);
+                Assert.DoesNotContain("Main Battery:", text);
+                Assert.EndsWith("\n\nBuilt for trials", text);
+            }
+            finally
+            {
+                main.Dispose();
+            }
+        }
+    }
+}
