@@ -10,6 +10,8 @@ namespace SpringSharpMono
         public float miscWeight;
         public float pctWeaponWeight;
         public float pctMiscWeight;
+        public float deckArea;
+        public float hullVolume;
         public WeaponControl torpControl1;
         public WeaponControl torpControl2;
         public WeaponControl mineControl1;
