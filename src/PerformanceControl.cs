@@ -485,9 +485,9 @@ namespace SpringSharpMono
             // trimScalelbl
             //
             this.trimScalelbl.Font = new System.Drawing.Font("Tahoma", 6.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
-            this.trimScalelbl.Location = new System.Drawing.Point(8, 62);
+            this.trimScalelbl.Location = new System.Drawing.Point(8, 60);
             this.trimScalelbl.Name = "trimScalelbl";
-            this.trimScalelbl.Size = new System.Drawing.Size(372, 14);
+            this.trimScalelbl.Size = new System.Drawing.Size(372, 18);
             this.trimScalelbl.TabIndex = 30;
             this.trimScalelbl.Text = "0 Steady gun platform                          50                          Stable ship 100";
             this.trimScalelbl.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
