@@ -166,7 +166,7 @@ namespace SpringSharpMono
 
             text += "\n\nComplement:\n\t" + hull.crewMin.ToString() + " - " + hull.crewMax.ToString();
 
-            text += "\n\nCost:\n\t" + perf.cost.ToString("n2");
+            text += "\n\nCost:\n\t$" + perf.cost.ToString("n2") + " million";
 
             text += "\n\nDistribution of weights at normal displacement:";
             text += WeightString("Guns", guns.gunsWeight, guns.pctWeight);
@@ -195,8 +195,9 @@ namespace SpringSharpMono
 
             text += "\n\nPerformance:";
             text += "\n\tStability " + perf.stability.ToString("n2") + ", steadiness " + perf.steadiness.ToString("n2") + ", seakeeping " + perf.seaboat.ToString("n2") + ", recoil " + perf.recoil.ToString("n2");
-            text += "\n\tFlotation " + perf.flotation.ToString("n2") + ", trim " + perf.trim.ToString();
-            text += "\n\tHull space " + perf.roomHull.ToString("n2") + ", work space " + perf.roomDeck.ToString("n2") + ", armour coverage " + arm.beltCover.ToString("p2");
+            text += "\n\tMetacentric height " + UnitString(perf.metacentric, Con.feet2metres) + ", roll period " + perf.rollPeriod.ToString("n1") + " seconds";
+            text += "\n\tFlotation " + perf.flotation.ToString("n0") + " tons, trim " + perf.trim.ToString();
+            text += "\n\tHull space " + (1f / perf.roomHull).ToString("n2") + ", work space " + perf.roomDeck.ToString("n2") + ", armour coverage " + arm.beltCover.ToString("p2");
             text += "\n\tStructure weight " + perf.structWeight.ToString("n2") + ", cross-sectional strength " + perf.strengthCross.ToString("n2") + ", longitudinal strength " + perf.strengthLong.ToString("n2") + ", superstructure factor " + perf.superFactorLong.ToString("n2");
             text += "\n\tComposite strength " + perf.strengthComp.ToString("n2");
 
