@@ -24,6 +24,7 @@ namespace SpringSharpMono {
         public float engineRecipComplex;
         public float engineTurbine;
         public float engineWeight;
+        public float engineFactor = 100;
         public float frictCruise;
         public float frictMax;
         public float hpCruise;
@@ -257,12 +258,17 @@ namespace SpringSharpMono {
 
         //EngineWeightFactor box changed
         private void EngineWeightFactorBoxTextChanged(object sender, EventArgs e) {
+            engineFactor = main.FpCheck(engineWeightFactorBox.Text, Con.none, 0);
+            if (engineFactor <= 100.0 && engineFactor >= 0.0) {
+                engineWeightFactorBar.Value = (int) engineFactor;
+            }
 
+            ResistanceCalc();
         }
 
         // EngineWeightFactorBar changed
         private void EngineWeightFactorBarScroll(object sender, EventArgs e) {
-
+            engineWeightFactorBox.Text = engineWeightFactorBar.Value.ToString();
         }
 
         public void ResistanceCalc() {
@@ -517,8 +523,8 @@ namespace SpringSharpMono {
             dispFactor = Math.Min(hull.displacement / (engine + guns.borneWeight * 8 + arm.weight + weapons.miscWeight), 10.0f);
             dispFactorBox.Text = dispFactor.ToString("n2");
 
-            // engineWeight
-            engineWeight = engine / 2.0f;
+            // engineWeight, scaled by the engine factor from half at 0 to full at 100
+            engineWeight = engine / 2.0f * (0.5f + engineFactor / 200.0f);
             // Light, heavily loaded hulls under 5000 t get engine weight cut by dispFactor raised
             // to a power. The exponent falls toward 0 at 5000 t, so the reduction fades out, and
             // below 600 t it is fixed at 0.88.
@@ -548,6 +554,7 @@ namespace SpringSharpMono {
                     engineCheckedList.SetItemChecked(0, false);
                     engineCheckedList.SetItemChecked(1, false);
                     engineCheckedList.SetItemChecked(2, false);
+                    engineArray[0] = engineArray[1] = engineArray[2] = false;
                     engineCheckedList.Enabled = false;
                 } else {
                     engineCheckedList.Enabled = true;
@@ -662,6 +669,8 @@ namespace SpringSharpMono {
                         driveCheckedList.SetItemChecked(1, false);
                         driveCheckedList.SetItemChecked(2, true);
                         driveCheckedList.SetItemChecked(3, false);
+                        driveArray[0] = driveArray[1] = driveArray[3] = false;
+                        driveArray[2] = true;
                         engineString1 = "";
                     } else {
                         if (driveArray[0] || driveArray[1] || driveArray[3]) {

@@ -1485,7 +1485,7 @@ namespace SpringSharpMono
 			this.sternWidthBox.TabIndex = 120;
 			this.sternWidthBox.Text = "0";
 			this.sternWidthBox.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-			this.toolTip1.SetToolTip(this.sternWidthBox, "Hull height above water at stern and normal displacement");
+			this.toolTip1.SetToolTip(this.sternWidthBox, "Transom stern width as % of beam");
 			this.sternWidthBox.TextChanged += new System.EventHandler(this.SternWidthEnter);
 			this.sternWidthBox.Enter += new System.EventHandler(this.SternWidthEnter);
 			this.sternWidthBox.Leave += new System.EventHandler(this.SternWidthEnter);

@@ -269,16 +269,16 @@ namespace SpringSharpMono
 					BeamEnter(beamBox.Text, e);
 		    			BeamBulgesEnter(beamBulgesBox.Text, e);
 					DraughtNormEnter(draughtNormBox.Text, e);
-					free.FreeboardEnter(free.fcForBox.Text, e);
-					free.FreeboardEnter(free.fcAftBox.Text, e);
-					free.FreeboardEnter(free.fdForBox.Text, e);
-					free.FreeboardEnter(free.fdAftBox.Text, e);
-					free.FreeboardEnter(free.adForBox.Text, e);
-					free.FreeboardEnter(free.adAftBox.Text, e);
-					free.FreeboardEnter(free.qdForBox.Text, e);
-					free.FreeboardEnter(free.qdAftBox.Text, e);
-					free.LengthAdditionsEnter(free.lengthRamBox.Text, e);
-					free.LengthAdditionsEnter(free.lengthSternBox.Text, e);
+					free.FreeboardEnter(free.fcForBox, e);
+					free.FreeboardEnter(free.fcAftBox, e);
+					free.FreeboardEnter(free.fdForBox, e);
+					free.FreeboardEnter(free.fdAftBox, e);
+					free.FreeboardEnter(free.adForBox, e);
+					free.FreeboardEnter(free.adAftBox, e);
+					free.FreeboardEnter(free.qdForBox, e);
+					free.FreeboardEnter(free.qdAftBox, e);
+					free.LengthAdditionsEnter(free.lengthRamBox, e);
+					free.LengthAdditionsEnter(free.lengthSternBox, e);
 				}
 		    		break;
 			      case 2:

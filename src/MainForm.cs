@@ -194,6 +194,7 @@ namespace SpringSharpMono
             this.tabControlMain.SelectedTab = this.tabArmour;
             this.tabControlMain.SelectedTab = this.tabEngine;
             this.tabControlMain.SelectedTab = this.tabPerformance;
+            this.tabControlMain.SelectedTab = this.tabFreeboard;
             // Secondary windows swap Exit for Close. Both items call ExitMenuStripMenuItemClick,
             // which asks a different question depending on the window.
             if (!this.originalCheck)
@@ -1123,13 +1124,6 @@ namespace SpringSharpMono
             this.gunControl3.UnlockShell();
             this.gunControl4.UnlockShell();
             this.gunControl5.UnlockShell();
-            this.hullControl.shipNameBox.Text = "Enter ship name";
-            this.hullControl.shipCountryBox.Text = "Enter country";
-            this.hullControl.shipTypeBox.Text = "Enter ship type";
-            this.hullControl.dateHullBox.Text = "1950";
-            this.hullControl.draughtNormBox.Text = "0";
-            this.hullControl.beamBox.Text = "0";
-            this.hullControl.lengthWLBox.Text = "0";
             // When the length or displacement input mode is active, the matching button toggles it
             // back, so the following default values go into the standard fields.
             if (this.hullControl.lengthOABox.Enabled)
@@ -1140,6 +1134,13 @@ namespace SpringSharpMono
             {
                 this.hullControl.BlockBtnClick(null, null);
             }
+            this.hullControl.shipNameBox.Text = "Enter ship name";
+            this.hullControl.shipCountryBox.Text = "Enter country";
+            this.hullControl.shipTypeBox.Text = "Enter ship type";
+            this.hullControl.dateHullBox.Text = "1950";
+            this.hullControl.draughtNormBox.Text = "0";
+            this.hullControl.beamBox.Text = "0";
+            this.hullControl.lengthWLBox.Text = "0";
             this.hullControl.blockNormBox.Text = "0.550";
             this.freeboardControl.qdLengthBox.Text = "15";
             this.freeboardControl.fdLengthBox.Text = "30";
@@ -1304,14 +1305,17 @@ namespace SpringSharpMono
             this.engineControl.rangeBox.Text = "0";
             this.engineControl.speedCruiseBox.Text = "0";
             this.engineControl.speedMaxBox.Text = "0";
+            this.engineControl.engineWeightFactorBox.Text = "100";
             this.performanceControl.trimBox.Text = "50";
             this.reportControl.reportBox.Text = "";
             this.reportControl.additionalTextBox.Text = "";
             this.reportControl.reportlbl.Text = "Report - Report not created:";
-            // The flag is cleared before the layout and trim calls, so those calls recompute with
-            // the default values.
+            // The flag is cleared before the list handlers and the trim call, so those calls
+            // re-read the cleared lists and recompute with the default values.
             this.inOpenMenu = false;
-            this.engineControl.EngineLayout();
+            this.engineControl.FuelCheckedListSelectedIndexChanged(null, null);
+            this.engineControl.EngineCheckedListSelectedIndexChanged(null, null);
+            this.engineControl.DriveCheckedListSelectedIndexChanged(null, null);
             this.performanceControl.TrimBarScroll(null, null);
         }
 

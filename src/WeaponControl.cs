@@ -85,7 +85,7 @@ namespace SpringSharpMono
 					locationChoice.Items.AddRange(torpLocation);
 					metric = Con.inch2mm;
 					toolTip1.SetToolTip(loadsBox, "Number of tubes in each set");
-					toolTip1.SetToolTip(sizeBox, "Torpedo length");
+					toolTip1.SetToolTip(sizeBox, "Torpedo diameter");
 				}
 				else if(Name.StartsWith("mine"))
 				{
