@@ -1089,8 +1089,8 @@ namespace SpringSharpMono
         }
 
         /// <summary>
-        /// Resets the design to defaults while inOpenMenu is true. A single EngineLayout and trim
-        /// recalculation then runs after all fields are set.
+        /// Resets the design to defaults while inOpenMenu is true. The engine list handlers and the trim
+        /// recalculation then run after all fields are set.
         /// </summary>
         private void ClearMenuStripMenuItemClick(object sender, EventArgs e)
         {
