@@ -626,7 +626,7 @@ namespace SpringSharpMono
             // armourTitlelbl
             // 
             this.armourTitlelbl.Font = new System.Drawing.Font("Tahoma", 8F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
-            this.armourTitlelbl.Location = new System.Drawing.Point(0, 8);
+            this.armourTitlelbl.Location = new System.Drawing.Point(0, 4);
             this.armourTitlelbl.Name = "armourTitlelbl";
             this.armourTitlelbl.Size = new System.Drawing.Size(80, 24);
             this.armourTitlelbl.TabIndex = 100;
@@ -638,16 +638,16 @@ namespace SpringSharpMono
             this.scale.Items.AddRange(new object[] {
             "in / ft",
             "mm / m"});
-            this.scale.Location = new System.Drawing.Point(88, 8);
+            this.scale.Location = new System.Drawing.Point(88, 4);
             this.scale.Name = "scale";
-            this.scale.Size = new System.Drawing.Size(64, 21);
+            this.scale.Size = new System.Drawing.Size(80, 21);
             this.scale.TabIndex = 10;
             this.toolTip1.SetToolTip(this.scale, "Select armour thickness and dimension scale");
             this.scale.SelectedIndexChanged += new System.EventHandler(this.ScaleChoiceSelectedIndexChanged);
             // 
             // thicknesslbl
             // 
-            this.thicknesslbl.Location = new System.Drawing.Point(88, 32);
+            this.thicknesslbl.Location = new System.Drawing.Point(88, 28);
             this.thicknesslbl.Name = "thicknesslbl";
             this.thicknesslbl.Size = new System.Drawing.Size(64, 26);
             this.thicknesslbl.TabIndex = 101;
@@ -656,7 +656,7 @@ namespace SpringSharpMono
             // 
             // lengthlbl
             // 
-            this.lengthlbl.Location = new System.Drawing.Point(156, 32);
+            this.lengthlbl.Location = new System.Drawing.Point(156, 28);
             this.lengthlbl.Name = "lengthlbl";
             this.lengthlbl.Size = new System.Drawing.Size(64, 26);
             this.lengthlbl.TabIndex = 102;
@@ -665,7 +665,7 @@ namespace SpringSharpMono
             // 
             // heightlbl
             // 
-            this.heightlbl.Location = new System.Drawing.Point(224, 32);
+            this.heightlbl.Location = new System.Drawing.Point(224, 28);
             this.heightlbl.Name = "heightlbl";
             this.heightlbl.Size = new System.Drawing.Size(64, 26);
             this.heightlbl.TabIndex = 103;
@@ -674,7 +674,7 @@ namespace SpringSharpMono
             // 
             // inclinelbl
             // 
-            this.inclinelbl.Location = new System.Drawing.Point(292, 32);
+            this.inclinelbl.Location = new System.Drawing.Point(292, 28);
             this.inclinelbl.Name = "inclinelbl";
             this.inclinelbl.Size = new System.Drawing.Size(64, 26);
             this.inclinelbl.TabIndex = 104;
@@ -683,7 +683,7 @@ namespace SpringSharpMono
             // 
             // weightlbl
             // 
-            this.weightlbl.Location = new System.Drawing.Point(372, 32);
+            this.weightlbl.Location = new System.Drawing.Point(372, 28);
             this.weightlbl.Name = "weightlbl";
             this.weightlbl.Size = new System.Drawing.Size(80, 26);
             this.weightlbl.TabIndex = 105;
@@ -692,7 +692,7 @@ namespace SpringSharpMono
             // 
             // beltMainlbl
             // 
-            this.beltMainlbl.Location = new System.Drawing.Point(0, 60);
+            this.beltMainlbl.Location = new System.Drawing.Point(0, 56);
             this.beltMainlbl.Name = "beltMainlbl";
             this.beltMainlbl.Size = new System.Drawing.Size(84, 24);
             this.beltMainlbl.TabIndex = 106;
@@ -701,7 +701,7 @@ namespace SpringSharpMono
             // 
             // beltMainBox
             // 
-            this.beltMainBox.Location = new System.Drawing.Point(88, 60);
+            this.beltMainBox.Location = new System.Drawing.Point(88, 56);
             this.beltMainBox.Name = "beltMainBox";
             this.beltMainBox.Size = new System.Drawing.Size(64, 20);
             this.beltMainBox.TabIndex = 11;
@@ -711,7 +711,7 @@ namespace SpringSharpMono
             // 
             // beltMainLengthBox
             // 
-            this.beltMainLengthBox.Location = new System.Drawing.Point(156, 60);
+            this.beltMainLengthBox.Location = new System.Drawing.Point(156, 56);
             this.beltMainLengthBox.Name = "beltMainLengthBox";
             this.beltMainLengthBox.Size = new System.Drawing.Size(64, 20);
             this.beltMainLengthBox.TabIndex = 12;
@@ -721,7 +721,7 @@ namespace SpringSharpMono
             // 
             // beltMainHeightBox
             // 
-            this.beltMainHeightBox.Location = new System.Drawing.Point(224, 60);
+            this.beltMainHeightBox.Location = new System.Drawing.Point(224, 56);
             this.beltMainHeightBox.Name = "beltMainHeightBox";
             this.beltMainHeightBox.Size = new System.Drawing.Size(64, 20);
             this.beltMainHeightBox.TabIndex = 13;
@@ -731,7 +731,7 @@ namespace SpringSharpMono
             // 
             // beltMainInclineBox
             // 
-            this.beltMainInclineBox.Location = new System.Drawing.Point(292, 60);
+            this.beltMainInclineBox.Location = new System.Drawing.Point(292, 56);
             this.beltMainInclineBox.Name = "beltMainInclineBox";
             this.beltMainInclineBox.Size = new System.Drawing.Size(64, 20);
             this.beltMainInclineBox.TabIndex = 14;
@@ -742,7 +742,7 @@ namespace SpringSharpMono
             // beltMainWeightBox
             // 
             this.beltMainWeightBox.BackColor = System.Drawing.SystemColors.Control;
-            this.beltMainWeightBox.Location = new System.Drawing.Point(372, 60);
+            this.beltMainWeightBox.Location = new System.Drawing.Point(372, 56);
             this.beltMainWeightBox.Name = "beltMainWeightBox";
             this.beltMainWeightBox.ReadOnly = true;
             this.beltMainWeightBox.Size = new System.Drawing.Size(80, 20);
@@ -753,7 +753,7 @@ namespace SpringSharpMono
             // 
             // beltEndslbl
             // 
-            this.beltEndslbl.Location = new System.Drawing.Point(0, 84);
+            this.beltEndslbl.Location = new System.Drawing.Point(0, 80);
             this.beltEndslbl.Name = "beltEndslbl";
             this.beltEndslbl.Size = new System.Drawing.Size(84, 24);
             this.beltEndslbl.TabIndex = 107;
@@ -762,7 +762,7 @@ namespace SpringSharpMono
             // 
             // beltEndsBox
             // 
-            this.beltEndsBox.Location = new System.Drawing.Point(88, 84);
+            this.beltEndsBox.Location = new System.Drawing.Point(88, 80);
             this.beltEndsBox.Name = "beltEndsBox";
             this.beltEndsBox.Size = new System.Drawing.Size(64, 20);
             this.beltEndsBox.TabIndex = 16;
@@ -772,7 +772,7 @@ namespace SpringSharpMono
             // 
             // beltEndsLengthBox
             // 
-            this.beltEndsLengthBox.Location = new System.Drawing.Point(156, 84);
+            this.beltEndsLengthBox.Location = new System.Drawing.Point(156, 80);
             this.beltEndsLengthBox.Name = "beltEndsLengthBox";
             this.beltEndsLengthBox.Size = new System.Drawing.Size(64, 20);
             this.beltEndsLengthBox.TabIndex = 17;
@@ -782,7 +782,7 @@ namespace SpringSharpMono
             // 
             // beltEndsHeightBox
             // 
-            this.beltEndsHeightBox.Location = new System.Drawing.Point(224, 84);
+            this.beltEndsHeightBox.Location = new System.Drawing.Point(224, 80);
             this.beltEndsHeightBox.Name = "beltEndsHeightBox";
             this.beltEndsHeightBox.Size = new System.Drawing.Size(64, 20);
             this.beltEndsHeightBox.TabIndex = 18;
@@ -793,7 +793,7 @@ namespace SpringSharpMono
             // beltEndsWeightBox
             // 
             this.beltEndsWeightBox.BackColor = System.Drawing.SystemColors.Control;
-            this.beltEndsWeightBox.Location = new System.Drawing.Point(372, 84);
+            this.beltEndsWeightBox.Location = new System.Drawing.Point(372, 80);
             this.beltEndsWeightBox.Name = "beltEndsWeightBox";
             this.beltEndsWeightBox.ReadOnly = true;
             this.beltEndsWeightBox.Size = new System.Drawing.Size(80, 20);
@@ -804,7 +804,7 @@ namespace SpringSharpMono
             // 
             // beltUpperlbl
             // 
-            this.beltUpperlbl.Location = new System.Drawing.Point(0, 108);
+            this.beltUpperlbl.Location = new System.Drawing.Point(0, 104);
             this.beltUpperlbl.Name = "beltUpperlbl";
             this.beltUpperlbl.Size = new System.Drawing.Size(84, 24);
             this.beltUpperlbl.TabIndex = 108;
@@ -813,7 +813,7 @@ namespace SpringSharpMono
             // 
             // beltUpperBox
             // 
-            this.beltUpperBox.Location = new System.Drawing.Point(88, 108);
+            this.beltUpperBox.Location = new System.Drawing.Point(88, 104);
             this.beltUpperBox.Name = "beltUpperBox";
             this.beltUpperBox.Size = new System.Drawing.Size(64, 20);
             this.beltUpperBox.TabIndex = 20;
@@ -823,7 +823,7 @@ namespace SpringSharpMono
             // 
             // beltUpperLengthBox
             // 
-            this.beltUpperLengthBox.Location = new System.Drawing.Point(156, 108);
+            this.beltUpperLengthBox.Location = new System.Drawing.Point(156, 104);
             this.beltUpperLengthBox.Name = "beltUpperLengthBox";
             this.beltUpperLengthBox.Size = new System.Drawing.Size(64, 20);
             this.beltUpperLengthBox.TabIndex = 21;
@@ -833,7 +833,7 @@ namespace SpringSharpMono
             // 
             // beltUpperHeightBox
             // 
-            this.beltUpperHeightBox.Location = new System.Drawing.Point(224, 108);
+            this.beltUpperHeightBox.Location = new System.Drawing.Point(224, 104);
             this.beltUpperHeightBox.Name = "beltUpperHeightBox";
             this.beltUpperHeightBox.Size = new System.Drawing.Size(64, 20);
             this.beltUpperHeightBox.TabIndex = 22;
@@ -844,7 +844,7 @@ namespace SpringSharpMono
             // beltUpperWeightBox
             // 
             this.beltUpperWeightBox.BackColor = System.Drawing.SystemColors.Control;
-            this.beltUpperWeightBox.Location = new System.Drawing.Point(372, 108);
+            this.beltUpperWeightBox.Location = new System.Drawing.Point(372, 104);
             this.beltUpperWeightBox.Name = "beltUpperWeightBox";
             this.beltUpperWeightBox.ReadOnly = true;
             this.beltUpperWeightBox.Size = new System.Drawing.Size(80, 20);
@@ -855,7 +855,7 @@ namespace SpringSharpMono
             // 
             // bulgelbl
             // 
-            this.bulgelbl.Location = new System.Drawing.Point(0, 132);
+            this.bulgelbl.Location = new System.Drawing.Point(0, 128);
             this.bulgelbl.Name = "bulgelbl";
             this.bulgelbl.Size = new System.Drawing.Size(84, 24);
             this.bulgelbl.TabIndex = 109;
@@ -864,7 +864,7 @@ namespace SpringSharpMono
             // 
             // bulgeBox
             // 
-            this.bulgeBox.Location = new System.Drawing.Point(88, 132);
+            this.bulgeBox.Location = new System.Drawing.Point(88, 128);
             this.bulgeBox.Name = "bulgeBox";
             this.bulgeBox.Size = new System.Drawing.Size(64, 20);
             this.bulgeBox.TabIndex = 24;
@@ -874,7 +874,7 @@ namespace SpringSharpMono
             // 
             // bulgeLengthBox
             // 
-            this.bulgeLengthBox.Location = new System.Drawing.Point(156, 132);
+            this.bulgeLengthBox.Location = new System.Drawing.Point(156, 128);
             this.bulgeLengthBox.Name = "bulgeLengthBox";
             this.bulgeLengthBox.Size = new System.Drawing.Size(64, 20);
             this.bulgeLengthBox.TabIndex = 25;
@@ -884,7 +884,7 @@ namespace SpringSharpMono
             // 
             // bulgeHeightBox
             // 
-            this.bulgeHeightBox.Location = new System.Drawing.Point(224, 132);
+            this.bulgeHeightBox.Location = new System.Drawing.Point(224, 128);
             this.bulgeHeightBox.Name = "bulgeHeightBox";
             this.bulgeHeightBox.Size = new System.Drawing.Size(64, 20);
             this.bulgeHeightBox.TabIndex = 26;
@@ -895,7 +895,7 @@ namespace SpringSharpMono
             // bulgeWeightBox
             // 
             this.bulgeWeightBox.BackColor = System.Drawing.SystemColors.Control;
-            this.bulgeWeightBox.Location = new System.Drawing.Point(372, 132);
+            this.bulgeWeightBox.Location = new System.Drawing.Point(372, 128);
             this.bulgeWeightBox.Name = "bulgeWeightBox";
             this.bulgeWeightBox.ReadOnly = true;
             this.bulgeWeightBox.Size = new System.Drawing.Size(80, 20);
@@ -906,16 +906,16 @@ namespace SpringSharpMono
             // 
             // bulkheadBeamlbl
             // 
-            this.bulkheadBeamlbl.Location = new System.Drawing.Point(292, 156);
+            this.bulkheadBeamlbl.Location = new System.Drawing.Point(292, 154);
             this.bulkheadBeamlbl.Name = "bulkheadBeamlbl";
-            this.bulkheadBeamlbl.Size = new System.Drawing.Size(64, 24);
+            this.bulkheadBeamlbl.Size = new System.Drawing.Size(64, 21);
             this.bulkheadBeamlbl.TabIndex = 110;
             this.bulkheadBeamlbl.Text = "Beam (ft)";
             this.bulkheadBeamlbl.TextAlign = System.Drawing.ContentAlignment.BottomCenter;
             // 
             // bulkheadlbl
             // 
-            this.bulkheadlbl.Location = new System.Drawing.Point(0, 180);
+            this.bulkheadlbl.Location = new System.Drawing.Point(0, 178);
             this.bulkheadlbl.Name = "bulkheadlbl";
             this.bulkheadlbl.Size = new System.Drawing.Size(84, 24);
             this.bulkheadlbl.TabIndex = 111;
@@ -924,7 +924,7 @@ namespace SpringSharpMono
             // 
             // bulkheadBox
             // 
-            this.bulkheadBox.Location = new System.Drawing.Point(88, 180);
+            this.bulkheadBox.Location = new System.Drawing.Point(88, 178);
             this.bulkheadBox.Name = "bulkheadBox";
             this.bulkheadBox.Size = new System.Drawing.Size(64, 20);
             this.bulkheadBox.TabIndex = 28;
@@ -934,7 +934,7 @@ namespace SpringSharpMono
             // 
             // bulkheadLengthBox
             // 
-            this.bulkheadLengthBox.Location = new System.Drawing.Point(156, 180);
+            this.bulkheadLengthBox.Location = new System.Drawing.Point(156, 178);
             this.bulkheadLengthBox.Name = "bulkheadLengthBox";
             this.bulkheadLengthBox.Size = new System.Drawing.Size(64, 20);
             this.bulkheadLengthBox.TabIndex = 29;
@@ -944,7 +944,7 @@ namespace SpringSharpMono
             // 
             // bulkheadHeightBox
             // 
-            this.bulkheadHeightBox.Location = new System.Drawing.Point(224, 180);
+            this.bulkheadHeightBox.Location = new System.Drawing.Point(224, 178);
             this.bulkheadHeightBox.Name = "bulkheadHeightBox";
             this.bulkheadHeightBox.Size = new System.Drawing.Size(64, 20);
             this.bulkheadHeightBox.TabIndex = 30;
@@ -954,7 +954,7 @@ namespace SpringSharpMono
             // 
             // bulkheadBeamBox
             // 
-            this.bulkheadBeamBox.Location = new System.Drawing.Point(292, 180);
+            this.bulkheadBeamBox.Location = new System.Drawing.Point(292, 178);
             this.bulkheadBeamBox.Name = "bulkheadBeamBox";
             this.bulkheadBeamBox.Size = new System.Drawing.Size(64, 20);
             this.bulkheadBeamBox.TabIndex = 31;
@@ -965,7 +965,7 @@ namespace SpringSharpMono
             // bulkheadWeightBox
             // 
             this.bulkheadWeightBox.BackColor = System.Drawing.SystemColors.Control;
-            this.bulkheadWeightBox.Location = new System.Drawing.Point(372, 180);
+            this.bulkheadWeightBox.Location = new System.Drawing.Point(372, 178);
             this.bulkheadWeightBox.Name = "bulkheadWeightBox";
             this.bulkheadWeightBox.ReadOnly = true;
             this.bulkheadWeightBox.Size = new System.Drawing.Size(80, 20);
@@ -976,9 +976,9 @@ namespace SpringSharpMono
             // 
             // bulkheadTypelbl
             // 
-            this.bulkheadTypelbl.Location = new System.Drawing.Point(0, 204);
+            this.bulkheadTypelbl.Location = new System.Drawing.Point(0, 154);
             this.bulkheadTypelbl.Name = "bulkheadTypelbl";
-            this.bulkheadTypelbl.Size = new System.Drawing.Size(84, 24);
+            this.bulkheadTypelbl.Size = new System.Drawing.Size(84, 21);
             this.bulkheadTypelbl.TabIndex = 112;
             this.bulkheadTypelbl.Text = "Position:";
             this.bulkheadTypelbl.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
@@ -987,9 +987,9 @@ namespace SpringSharpMono
             // 
             this.bulkheadType.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.bulkheadType.Items.AddRange(new object[] {
-            "At hull side (beam follows hull)",
-            "Inboard (void to hull side)"});
-            this.bulkheadType.Location = new System.Drawing.Point(88, 204);
+            "At hull side",
+            "Inboard, void outboard"});
+            this.bulkheadType.Location = new System.Drawing.Point(88, 154);
             this.bulkheadType.Name = "bulkheadType";
             this.bulkheadType.Size = new System.Drawing.Size(200, 21);
             this.bulkheadType.TabIndex = 33;
@@ -998,42 +998,42 @@ namespace SpringSharpMono
             // 
             // coveragelbl
             // 
-            this.coveragelbl.Location = new System.Drawing.Point(0, 232);
+            this.coveragelbl.Location = new System.Drawing.Point(0, 202);
             this.coveragelbl.Name = "coveragelbl";
-            this.coveragelbl.Size = new System.Drawing.Size(460, 28);
+            this.coveragelbl.Size = new System.Drawing.Size(460, 20);
             this.coveragelbl.TabIndex = 113;
             this.coveragelbl.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
             // deckMainlbl
             // 
-            this.deckMainlbl.Location = new System.Drawing.Point(88, 262);
+            this.deckMainlbl.Location = new System.Drawing.Point(88, 224);
             this.deckMainlbl.Name = "deckMainlbl";
-            this.deckMainlbl.Size = new System.Drawing.Size(68, 20);
+            this.deckMainlbl.Size = new System.Drawing.Size(68, 18);
             this.deckMainlbl.TabIndex = 114;
             this.deckMainlbl.Text = "Main";
             this.deckMainlbl.TextAlign = System.Drawing.ContentAlignment.BottomCenter;
             // 
             // deckFClbl
             // 
-            this.deckFClbl.Location = new System.Drawing.Point(156, 262);
+            this.deckFClbl.Location = new System.Drawing.Point(156, 224);
             this.deckFClbl.Name = "deckFClbl";
-            this.deckFClbl.Size = new System.Drawing.Size(68, 20);
+            this.deckFClbl.Size = new System.Drawing.Size(68, 18);
             this.deckFClbl.TabIndex = 115;
             this.deckFClbl.Text = "Forecastle";
             this.deckFClbl.TextAlign = System.Drawing.ContentAlignment.BottomCenter;
             // 
             // deckQDlbl
             // 
-            this.deckQDlbl.Location = new System.Drawing.Point(224, 262);
+            this.deckQDlbl.Location = new System.Drawing.Point(224, 224);
             this.deckQDlbl.Name = "deckQDlbl";
-            this.deckQDlbl.Size = new System.Drawing.Size(68, 20);
+            this.deckQDlbl.Size = new System.Drawing.Size(68, 18);
             this.deckQDlbl.TabIndex = 116;
             this.deckQDlbl.Text = "Quarterdeck";
             this.deckQDlbl.TextAlign = System.Drawing.ContentAlignment.BottomCenter;
             // 
             // decklbl
             // 
-            this.decklbl.Location = new System.Drawing.Point(0, 284);
+            this.decklbl.Location = new System.Drawing.Point(0, 242);
             this.decklbl.Name = "decklbl";
             this.decklbl.Size = new System.Drawing.Size(84, 24);
             this.decklbl.TabIndex = 117;
@@ -1042,7 +1042,7 @@ namespace SpringSharpMono
             // 
             // deckBox
             // 
-            this.deckBox.Location = new System.Drawing.Point(88, 284);
+            this.deckBox.Location = new System.Drawing.Point(88, 242);
             this.deckBox.Name = "deckBox";
             this.deckBox.Size = new System.Drawing.Size(64, 20);
             this.deckBox.TabIndex = 34;
@@ -1052,7 +1052,7 @@ namespace SpringSharpMono
             // 
             // deckFCBox
             // 
-            this.deckFCBox.Location = new System.Drawing.Point(156, 284);
+            this.deckFCBox.Location = new System.Drawing.Point(156, 242);
             this.deckFCBox.Name = "deckFCBox";
             this.deckFCBox.Size = new System.Drawing.Size(64, 20);
             this.deckFCBox.TabIndex = 35;
@@ -1062,7 +1062,7 @@ namespace SpringSharpMono
             // 
             // deckQDBox
             // 
-            this.deckQDBox.Location = new System.Drawing.Point(224, 284);
+            this.deckQDBox.Location = new System.Drawing.Point(224, 242);
             this.deckQDBox.Name = "deckQDBox";
             this.deckQDBox.Size = new System.Drawing.Size(64, 20);
             this.deckQDBox.TabIndex = 36;
@@ -1073,7 +1073,7 @@ namespace SpringSharpMono
             // deckWeightBox
             // 
             this.deckWeightBox.BackColor = System.Drawing.SystemColors.Control;
-            this.deckWeightBox.Location = new System.Drawing.Point(372, 284);
+            this.deckWeightBox.Location = new System.Drawing.Point(372, 242);
             this.deckWeightBox.Name = "deckWeightBox";
             this.deckWeightBox.ReadOnly = true;
             this.deckWeightBox.Size = new System.Drawing.Size(80, 20);
@@ -1084,9 +1084,9 @@ namespace SpringSharpMono
             // 
             // deckCoveragelbl
             // 
-            this.deckCoveragelbl.Location = new System.Drawing.Point(0, 308);
+            this.deckCoveragelbl.Location = new System.Drawing.Point(0, 266);
             this.deckCoveragelbl.Name = "deckCoveragelbl";
-            this.deckCoveragelbl.Size = new System.Drawing.Size(84, 24);
+            this.deckCoveragelbl.Size = new System.Drawing.Size(84, 21);
             this.deckCoveragelbl.TabIndex = 118;
             this.deckCoveragelbl.Text = "Main deck:";
             this.deckCoveragelbl.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
@@ -1095,9 +1095,9 @@ namespace SpringSharpMono
             // 
             this.deckCoverage.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.deckCoverage.Items.AddRange(new object[] {
-            "Between forecastle and quarterdeck",
+            "Forecastle to quarterdeck",
             "Over main belt only"});
-            this.deckCoverage.Location = new System.Drawing.Point(88, 308);
+            this.deckCoverage.Location = new System.Drawing.Point(88, 266);
             this.deckCoverage.Name = "deckCoverage";
             this.deckCoverage.Size = new System.Drawing.Size(200, 21);
             this.deckCoverage.TabIndex = 38;
@@ -1106,25 +1106,25 @@ namespace SpringSharpMono
             // 
             // conningForlbl
             // 
-            this.conningForlbl.Location = new System.Drawing.Point(88, 336);
+            this.conningForlbl.Location = new System.Drawing.Point(88, 290);
             this.conningForlbl.Name = "conningForlbl";
-            this.conningForlbl.Size = new System.Drawing.Size(64, 20);
+            this.conningForlbl.Size = new System.Drawing.Size(64, 18);
             this.conningForlbl.TabIndex = 119;
             this.conningForlbl.Text = "Forward";
             this.conningForlbl.TextAlign = System.Drawing.ContentAlignment.BottomCenter;
             // 
             // conningAftlbl
             // 
-            this.conningAftlbl.Location = new System.Drawing.Point(156, 336);
+            this.conningAftlbl.Location = new System.Drawing.Point(156, 290);
             this.conningAftlbl.Name = "conningAftlbl";
-            this.conningAftlbl.Size = new System.Drawing.Size(64, 20);
+            this.conningAftlbl.Size = new System.Drawing.Size(64, 18);
             this.conningAftlbl.TabIndex = 120;
             this.conningAftlbl.Text = "Aft";
             this.conningAftlbl.TextAlign = System.Drawing.ContentAlignment.BottomCenter;
             // 
             // conninglbl
             // 
-            this.conninglbl.Location = new System.Drawing.Point(0, 358);
+            this.conninglbl.Location = new System.Drawing.Point(0, 308);
             this.conninglbl.Name = "conninglbl";
             this.conninglbl.Size = new System.Drawing.Size(84, 24);
             this.conninglbl.TabIndex = 121;
@@ -1133,7 +1133,7 @@ namespace SpringSharpMono
             // 
             // conningForBox
             // 
-            this.conningForBox.Location = new System.Drawing.Point(88, 358);
+            this.conningForBox.Location = new System.Drawing.Point(88, 308);
             this.conningForBox.Name = "conningForBox";
             this.conningForBox.Size = new System.Drawing.Size(64, 20);
             this.conningForBox.TabIndex = 39;
@@ -1143,7 +1143,7 @@ namespace SpringSharpMono
             // 
             // conningAftBox
             // 
-            this.conningAftBox.Location = new System.Drawing.Point(156, 358);
+            this.conningAftBox.Location = new System.Drawing.Point(156, 308);
             this.conningAftBox.Name = "conningAftBox";
             this.conningAftBox.Size = new System.Drawing.Size(64, 20);
             this.conningAftBox.TabIndex = 40;
@@ -1154,7 +1154,7 @@ namespace SpringSharpMono
             // conningWeightBox
             // 
             this.conningWeightBox.BackColor = System.Drawing.SystemColors.Control;
-            this.conningWeightBox.Location = new System.Drawing.Point(372, 358);
+            this.conningWeightBox.Location = new System.Drawing.Point(372, 308);
             this.conningWeightBox.Name = "conningWeightBox";
             this.conningWeightBox.ReadOnly = true;
             this.conningWeightBox.Size = new System.Drawing.Size(80, 20);
@@ -1165,7 +1165,7 @@ namespace SpringSharpMono
             // 
             // gunsWeightlbl
             // 
-            this.gunsWeightlbl.Location = new System.Drawing.Point(196, 386);
+            this.gunsWeightlbl.Location = new System.Drawing.Point(196, 332);
             this.gunsWeightlbl.Name = "gunsWeightlbl";
             this.gunsWeightlbl.Size = new System.Drawing.Size(172, 24);
             this.gunsWeightlbl.TabIndex = 122;
@@ -1175,7 +1175,7 @@ namespace SpringSharpMono
             // gunsWeightBox
             // 
             this.gunsWeightBox.BackColor = System.Drawing.SystemColors.Control;
-            this.gunsWeightBox.Location = new System.Drawing.Point(372, 386);
+            this.gunsWeightBox.Location = new System.Drawing.Point(372, 332);
             this.gunsWeightBox.Name = "gunsWeightBox";
             this.gunsWeightBox.ReadOnly = true;
             this.gunsWeightBox.Size = new System.Drawing.Size(80, 20);
@@ -1186,7 +1186,7 @@ namespace SpringSharpMono
             // 
             // totalWeightlbl
             // 
-            this.totalWeightlbl.Location = new System.Drawing.Point(196, 410);
+            this.totalWeightlbl.Location = new System.Drawing.Point(196, 356);
             this.totalWeightlbl.Name = "totalWeightlbl";
             this.totalWeightlbl.Size = new System.Drawing.Size(172, 24);
             this.totalWeightlbl.TabIndex = 123;
@@ -1196,7 +1196,7 @@ namespace SpringSharpMono
             // weightBox
             // 
             this.weightBox.BackColor = System.Drawing.SystemColors.Control;
-            this.weightBox.Location = new System.Drawing.Point(372, 410);
+            this.weightBox.Location = new System.Drawing.Point(372, 356);
             this.weightBox.Name = "weightBox";
             this.weightBox.ReadOnly = true;
             this.weightBox.Size = new System.Drawing.Size(80, 20);
@@ -1283,3 +1283,4 @@ namespace SpringSharpMono
         }
     }
 }
+
