@@ -61,9 +61,9 @@ namespace SpringSharpMono.Tests
             {
                 ReportControl report = Ui.Get<ReportControl>(main, "reportControl");
                 main.weaponsControl.torpControl1.numberBox.Text = "2";
-                main.armourControl.beltMain = 10f;
-                main.armourControl.beltMainLength = 300f;
-                main.armourControl.beltMainHeight = 15f;
+                main.armourControl.beltMainBox.Text = "10";
+                main.armourControl.beltMainLengthBox.Text = "300";
+                main.armourControl.beltMainHeightBox.Text = "15";
                 report.additionalTextBox.Text = "Built for trials";
                 report.reportBox.Text = "Old edited report";
                 report.ReportMaker();
