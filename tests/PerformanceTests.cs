@@ -16,8 +16,6 @@ namespace SpringSharpMono.Tests
             hull.lengthWLBox.Text = "500";
             hull.beamBox.Text = "80";
             hull.draughtNormBox.Text = "26";
-            // The Freeboard page picks up its links when its tab is first shown.
-            Ui.Get<TabControl>(main, "tabControlMain").SelectedTab = Ui.Get<TabPage>(main, "tabFreeboard");
             SetFreeboard(main.freeboardControl, 0f);
             GunControl gun = main.gunControl1;
             gun.calibreBox.Text = "12";
