@@ -152,9 +152,12 @@ namespace SpringSharpMono
             // The maximum bunker is 1.8 times the normal one, so deep load carries 0.8 bunkers more.
             dispMaxLoad = dispNormal + engine.bunker * 0.8f;
             // The extra load sinks the hull by its tons over the tons per foot of immersion
-            // (waterplane / TON); the deep block is the deep volume over the deeper box.
-            float draughtDeep = hull.draught + (dispMaxLoad - dispNormal) / (hull.waterplaneArea / main.TON);
-            float blockDeep = dispMaxLoad * main.TON / (hull.length * hull.beamBulges * draughtDeep);
+            // (waterplane / TON), as HullControl.DraughtCalc does; the bunker changes without
+            // the hull, so the deep draught is refreshed here. The deep block is the deep volume
+            // over the deeper box.
+            hull.draughtDeep = hull.draught + (dispMaxLoad - dispNormal) / (hull.waterplaneArea / main.TON);
+            float blockDeep = dispMaxLoad * main.TON / (hull.length * hull.beamBulges * hull.draughtDeep);
+            hull.draughtDeepBox.Text = main.MetricCalc(hull.draughtDeep, hull.scale.SelectedIndex == 1 ? Con.feet2metres : Con.none).ToString("n2");
             dispLightBox.Text = dispLight.ToString("n0");
             dispStandardBox.Text = dispStandard.ToString("n0");
             dispMaxBox.Text = hull.displacementDeepBox.Text = dispMaxLoad.ToString("n0");

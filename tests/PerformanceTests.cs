@@ -65,6 +65,7 @@ namespace SpringSharpMono.Tests
                 Assert.Equal((normal - engine.bunker).ToString("n0") + " tons", main.toolStripLabelStandard.Text);
                 Assert.Equal((normal + engine.bunker * 0.8f).ToString("n0") + " tons", main.toolStripLabelMax.Text);
                 Assert.Equal(main.toolStripLabelMax.Text, main.hullControl.displacementDeepBox.Text + " tons");
+                Assert.True(main.hullControl.draughtDeep > main.hullControl.draught);
                 Assert.Equal(perf.stability.ToString("n2"), main.toolStripLabelStability.Text);
                 Assert.Equal(perf.steadiness.ToString("n2"), main.toolStripLabelSteadiness.Text);
                 Assert.Equal(perf.seaboat.ToString("n2"), main.toolStripLabelSeakeeping.Text);
