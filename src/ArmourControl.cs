@@ -15,7 +15,7 @@ namespace SpringSharpMono
         private HullControl hull;
         private FreeboardControl free;
         private GunsControl guns;
-        private GunControl gun1, gun2, gun3, gun4, gun5;
+        private GunControl[] batteries;
         private EngineControl engine;
         private PerformanceControl perf;
         private bool firstRun = true;
@@ -113,11 +113,7 @@ namespace SpringSharpMono
                 hull = main.hullControl;
                 free = main.freeboardControl;
                 guns = main.gunsControl;
-                gun1 = main.gunControl1;
-                gun2 = main.gunControl2;
-                gun3 = main.gunControl3;
-                gun4 = main.gunControl4;
-                gun5 = main.gunControl5;
+                batteries = new GunControl[] { main.gunControl1, main.gunControl2, main.gunControl3, main.gunControl4, main.gunControl5 };
                 engine = main.engineControl;
                 perf = main.performanceControl;
             }
@@ -145,9 +141,6 @@ namespace SpringSharpMono
             bulkheadBeamlbl.Text = "Beam (" + dim + ")";
             decklbl.Text = "Decks (" + thick + "):";
             conninglbl.Text = "Conning (" + thick + "):";
-            // The batteries' gun armour boxes are read in this page's unit.
-            gun1.b8_armourlbl.Text = gun2.b8_armourlbl.Text = gun3.b8_armourlbl.Text =
-                gun4.b8_armourlbl.Text = gun5.b8_armourlbl.Text = "Armour (" + thick + "):";
             if (scale.SelectedIndex == 0)
             {
                 beltMainBox.Text = beltMain.ToString();
@@ -171,21 +164,6 @@ namespace SpringSharpMono
                 deckQDBox.Text = deckQD.ToString();
                 conningForBox.Text = conningFor.ToString();
                 conningAftBox.Text = conningAft.ToString();
-                gun1.armFaceBox.Text = gun1.armFace.ToString();
-                gun1.armBackBox.Text = gun1.armBack.ToString();
-                gun1.armBottomBox.Text = gun1.armBottom.ToString();
-                gun2.armFaceBox.Text = gun2.armFace.ToString();
-                gun2.armBackBox.Text = gun2.armBack.ToString();
-                gun2.armBottomBox.Text = gun2.armBottom.ToString();
-                gun3.armFaceBox.Text = gun3.armFace.ToString();
-                gun3.armBackBox.Text = gun3.armBack.ToString();
-                gun3.armBottomBox.Text = gun3.armBottom.ToString();
-                gun4.armFaceBox.Text = gun4.armFace.ToString();
-                gun4.armBackBox.Text = gun4.armBack.ToString();
-                gun4.armBottomBox.Text = gun4.armBottom.ToString();
-                gun5.armFaceBox.Text = gun5.armFace.ToString();
-                gun5.armBackBox.Text = gun5.armBack.ToString();
-                gun5.armBottomBox.Text = gun5.armBottom.ToString();
             }
             else if (!main.inOpenMenu)
             {
@@ -210,21 +188,6 @@ namespace SpringSharpMono
                 deckQDBox.Text = main.MetricCalc(deckQD, Con.inch2mm).ToString();
                 conningForBox.Text = main.MetricCalc(conningFor, Con.inch2mm).ToString();
                 conningAftBox.Text = main.MetricCalc(conningAft, Con.inch2mm).ToString();
-                gun1.armFaceBox.Text = main.MetricCalc(gun1.armFace, Con.inch2mm).ToString();
-                gun1.armBackBox.Text = main.MetricCalc(gun1.armBack, Con.inch2mm).ToString();
-                gun1.armBottomBox.Text = main.MetricCalc(gun1.armBottom, Con.inch2mm).ToString();
-                gun2.armFaceBox.Text = main.MetricCalc(gun2.armFace, Con.inch2mm).ToString();
-                gun2.armBackBox.Text = main.MetricCalc(gun2.armBack, Con.inch2mm).ToString();
-                gun2.armBottomBox.Text = main.MetricCalc(gun2.armBottom, Con.inch2mm).ToString();
-                gun3.armFaceBox.Text = main.MetricCalc(gun3.armFace, Con.inch2mm).ToString();
-                gun3.armBackBox.Text = main.MetricCalc(gun3.armBack, Con.inch2mm).ToString();
-                gun3.armBottomBox.Text = main.MetricCalc(gun3.armBottom, Con.inch2mm).ToString();
-                gun4.armFaceBox.Text = main.MetricCalc(gun4.armFace, Con.inch2mm).ToString();
-                gun4.armBackBox.Text = main.MetricCalc(gun4.armBack, Con.inch2mm).ToString();
-                gun4.armBottomBox.Text = main.MetricCalc(gun4.armBottom, Con.inch2mm).ToString();
-                gun5.armFaceBox.Text = main.MetricCalc(gun5.armFace, Con.inch2mm).ToString();
-                gun5.armBackBox.Text = main.MetricCalc(gun5.armBack, Con.inch2mm).ToString();
-                gun5.armBottomBox.Text = main.MetricCalc(gun5.armBottom, Con.inch2mm).ToString();
             }
             else
             {
@@ -251,21 +214,23 @@ namespace SpringSharpMono
                 DeckEnter(deckQDBox, e);
                 ConningEnter(conningForBox, e);
                 ConningEnter(conningAftBox, e);
-                gun1.ArmFaceEnter(null, e);
-                gun1.ArmBackEnter(null, e);
-                gun1.ArmBottomEnter(null, e);
-                gun2.ArmFaceEnter(null, e);
-                gun2.ArmBackEnter(null, e);
-                gun2.ArmBottomEnter(null, e);
-                gun3.ArmFaceEnter(null, e);
-                gun3.ArmBackEnter(null, e);
-                gun3.ArmBottomEnter(null, e);
-                gun4.ArmFaceEnter(null, e);
-                gun4.ArmBackEnter(null, e);
-                gun4.ArmBottomEnter(null, e);
-                gun5.ArmFaceEnter(null, e);
-                gun5.ArmBackEnter(null, e);
-                gun5.ArmBottomEnter(null, e);
+            }
+            // The batteries' gun armour boxes are read in this page's unit.
+            foreach (GunControl gun in batteries)
+            {
+                gun.b8_armourlbl.Text = "Armour (" + thick + "):";
+                if (main.inOpenMenu && scale.SelectedIndex == 1)
+                {
+                    gun.ArmFaceEnter(null, e);
+                    gun.ArmBackEnter(null, e);
+                    gun.ArmBottomEnter(null, e);
+                }
+                else
+                {
+                    gun.armFaceBox.Text = main.MetricCalc(gun.armFace, scale.SelectedIndex == 1 ? Con.inch2mm : Con.none).ToString();
+                    gun.armBackBox.Text = main.MetricCalc(gun.armBack, scale.SelectedIndex == 1 ? Con.inch2mm : Con.none).ToString();
+                    gun.armBottomBox.Text = main.MetricCalc(gun.armBottom, scale.SelectedIndex == 1 ? Con.inch2mm : Con.none).ToString();
+                }
             }
         }
 

@@ -161,8 +161,7 @@ namespace SpringSharpMono
             text += "\n\t" + engine.fuelString + engine.engineString1 + engine.engineString2 + engine.driveString + ", " + engine.screws.ToString() + " shafts";
             text += "\n\t" + UnitString(engine.hpMax, Con.hp2kw) + " = " + engine.speedMax.ToString("n2") + " kts";
             text += "\n\tRange " + engine.range.ToString("n0") + " nm at " + engine.speedCruise.ToString("n2") + " kts";
-            // The page shows the maximum bunker as 1.8 times the normal one.
-            text += "\n\tBunker " + engine.bunker.ToString("n0") + " tons normal, " + (engine.bunker * 1.8f).ToString("n0") + " tons maximum, " + (engine.pctCoal / 100f).ToString("p0") + " coal";
+            text += "\n\tBunker " + engine.bunkerNormalBox.Text + " tons normal, " + engine.bunkerMaxBox.Text + " tons maximum, " + (engine.pctCoal / 100f).ToString("p0") + " coal";
 
             text += "\n\nComplement:\n\t" + hull.crewMin.ToString() + " - " + hull.crewMax.ToString();
 

@@ -8,7 +8,7 @@ namespace SpringSharpMono.Tests
         /// <summary>
         /// A 1915 cruiser-sized hull with four twin 12 in mounts and coal-fired geared turbines.
         /// </summary>
-        private static MainForm OpenDesign()
+        internal static MainForm OpenDesign()
         {
             MainForm main = Ui.Open();
             HullControl hull = main.hullControl;

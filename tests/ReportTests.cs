@@ -6,33 +6,13 @@ namespace SpringSharpMono.Tests
 {
     public class ReportTests
     {
-        private static void EnterDesign(MainForm main)
-        {
-            main.hullControl.shipNameBox.Text = "Testship";
-            main.hullControl.lengthWLBox.Text = "500";
-            main.hullControl.beamBox.Text = "60";
-            main.hullControl.draughtNormBox.Text = "20";
-            main.gunControl1.barrelsBox.Text = "8";
-            main.gunControl1.calibreBox.Text = "12";
-            main.engineControl.fuelCheckedList.SetItemChecked(0, true);
-            main.engineControl.FuelCheckedListSelectedIndexChanged(null, null);
-            main.engineControl.engineCheckedList.SetItemChecked(0, true);
-            main.engineControl.EngineCheckedListSelectedIndexChanged(null, null);
-            main.engineControl.driveCheckedList.SetItemChecked(0, true);
-            main.engineControl.DriveCheckedListSelectedIndexChanged(null, null);
-            main.engineControl.shaftsBox.Text = "2";
-            main.engineControl.speedMaxBox.Text = "18";
-            main.engineControl.speedCruiseBox.Text = "10";
-            main.engineControl.rangeBox.Text = "5000";
-        }
-
         [Fact]
         public void CreateFillsReportFromDesignAndNameEditMarksItStale()
         {
-            MainForm main = Ui.Open();
+            MainForm main = PerformanceTests.OpenDesign();
             try
             {
-                EnterDesign(main);
+                main.hullControl.shipNameBox.Text = "Testship";
                 Ui.Get<ToolStripMenuItem>(main, "createMenuStripMenuItem").PerformClick();
                 ReportControl report = Ui.Get<ReportControl>(main, "reportControl");
                 string text = report.reportBox.Text;
