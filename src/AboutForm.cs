@@ -38,14 +38,14 @@ namespace SpringSharpMono
             //
             this.descriptionlbl.Location = new Point(12, 44);
             this.descriptionlbl.Name = "descriptionlbl";
-            this.descriptionlbl.Size = new Size(300, 40);
+            this.descriptionlbl.Size = new Size(300, 64);
             this.descriptionlbl.TabIndex = 1;
             this.descriptionlbl.Text = "Warship design calculator: weights, displacements and performance from hull, armament, armour and machinery.";
             //
             // okBtn
             //
             this.okBtn.DialogResult = DialogResult.OK;
-            this.okBtn.Location = new Point(237, 92);
+            this.okBtn.Location = new Point(237, 116);
             this.okBtn.Name = "okBtn";
             this.okBtn.Size = new Size(75, 23);
             this.okBtn.TabIndex = 2;
@@ -54,7 +54,7 @@ namespace SpringSharpMono
             // AboutForm
             //
             this.AcceptButton = this.okBtn;
-            this.ClientSize = new Size(324, 127);
+            this.ClientSize = new Size(324, 151);
             this.Controls.Add(this.titlelbl);
             this.Controls.Add(this.descriptionlbl);
             this.Controls.Add(this.okBtn);

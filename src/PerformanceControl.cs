@@ -85,8 +85,6 @@ namespace SpringSharpMono
         private TextBox recoilBox;
         private Label flotationlbl;
         private TextBox flotationBox;
-        private Label reservelbl;
-        private TextBox reserveBox;
         private Label structWeightlbl;
         private TextBox structWeightBox;
         private Label strengthCrosslbl;
@@ -142,6 +140,7 @@ namespace SpringSharpMono
         {
             StabilityCalc();
             SeaboatCalc();
+            main.ChangeStatus();
         }
 
         public void DisplacementsCalc()
@@ -318,7 +317,6 @@ namespace SpringSharpMono
             // wall-sided over the waterplane, in tons of sea water; more flooding sinks her.
             flotation = hull.waterplaneArea * free.freeboard / main.TON;
             flotationBox.Text = flotation.ToString("n0");
-            reserveBox.Text = (flotation / hull.displacement).ToString("p0");
         }
 
         /// <summary>
@@ -347,9 +345,10 @@ namespace SpringSharpMono
             float depth = hull.draught + free.freeboard;
             strengthCross = engine.hullWeight / (StructureNeed() * hull.beam / depth / 1.6f);
             strengthCrossBox.Text = strengthCross.ToString("n2");
-            // Freeboard changes reach this page through this call, so the figures that read the
-            // hull's depth are refreshed here too.
+            // Freeboard and gun changes reach this page through this call, so the figures that
+            // read the hull's depth and the guns' mounts are refreshed here too.
             RoomHullCalc();
+            RoomDeckCalc();
             FlotationCalc();
             StrengthCompCalc();
         }
@@ -435,8 +434,6 @@ namespace SpringSharpMono
             this.recoilBox = new System.Windows.Forms.TextBox();
             this.flotationlbl = new System.Windows.Forms.Label();
             this.flotationBox = new System.Windows.Forms.TextBox();
-            this.reservelbl = new System.Windows.Forms.Label();
-            this.reserveBox = new System.Windows.Forms.TextBox();
             this.structWeightlbl = new System.Windows.Forms.Label();
             this.structWeightBox = new System.Windows.Forms.TextBox();
             this.strengthCrosslbl = new System.Windows.Forms.Label();
@@ -831,27 +828,6 @@ namespace SpringSharpMono
             this.flotationBox.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.toolTip1.SetToolTip(this.flotationBox, "Water the hull can take before the deck goes under");
             //
-            // reservelbl
-            //
-            this.reservelbl.Location = new System.Drawing.Point(240, 290);
-            this.reservelbl.Name = "reservelbl";
-            this.reservelbl.Size = new System.Drawing.Size(148, 24);
-            this.reservelbl.TabIndex = 233;
-            this.reservelbl.Text = "Reserve buoyancy:";
-            this.reservelbl.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            //
-            // reserveBox
-            //
-            this.reserveBox.BackColor = System.Drawing.SystemColors.Control;
-            this.reserveBox.Location = new System.Drawing.Point(390, 292);
-            this.reserveBox.Name = "reserveBox";
-            this.reserveBox.ReadOnly = true;
-            this.reserveBox.Size = new System.Drawing.Size(80, 20);
-            this.reserveBox.TabIndex = 234;
-            this.reserveBox.TabStop = false;
-            this.reserveBox.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.toolTip1.SetToolTip(this.reserveBox, "Flooding to sink as a share of normal displacement");
-            //
             // structWeightlbl
             //
             this.structWeightlbl.Location = new System.Drawing.Point(8, 346);
@@ -996,8 +972,6 @@ namespace SpringSharpMono
             this.Controls.Add(this.recoilBox);
             this.Controls.Add(this.flotationlbl);
             this.Controls.Add(this.flotationBox);
-            this.Controls.Add(this.reservelbl);
-            this.Controls.Add(this.reserveBox);
             this.Controls.Add(this.structWeightlbl);
             this.Controls.Add(this.structWeightBox);
             this.Controls.Add(this.strengthCrosslbl);

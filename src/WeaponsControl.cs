@@ -101,11 +101,26 @@ namespace SpringSharpMono
 
 		void MiscWeightBoxTextChanged(object sender, EventArgs e)
 		{
-			miscWeightVital = main.FpCheck(miscWeightVitalBox.Text, Con.none, 0);
-			miscWeightHull = main.FpCheck(miscWeightHullBox.Text, Con.none, 0);
-			miscWeightDeck = main.FpCheck(miscWeightDeckBox.Text, Con.none, 0);
-			miscWeightAbove = main.FpCheck(miscWeightAboveBox.Text, Con.none, 0);
-			voidWeight = main.FpCheck(voidWeightBox.Text, Con.none, 0);
+			if (sender == miscWeightVitalBox)
+			{
+				miscWeightVital = main.FpCheck(miscWeightVitalBox.Text, Con.none, 0);
+			}
+			else if (sender == miscWeightHullBox)
+			{
+				miscWeightHull = main.FpCheck(miscWeightHullBox.Text, Con.none, 0);
+			}
+			else if (sender == miscWeightDeckBox)
+			{
+				miscWeightDeck = main.FpCheck(miscWeightDeckBox.Text, Con.none, 0);
+			}
+			else if (sender == miscWeightAboveBox)
+			{
+				miscWeightAbove = main.FpCheck(miscWeightAboveBox.Text, Con.none, 0);
+			}
+			else
+			{
+				voidWeight = main.FpCheck(voidWeightBox.Text, Con.none, 0);
+			}
 			SpaceNweightCalc();
 		}
 

@@ -17,12 +17,7 @@ namespace SpringSharpMono.Tests
             hull.beamBox.Text = "80";
             hull.draughtNormBox.Text = "26";
             SetFreeboard(main.freeboardControl, 0f);
-            GunControl gun = main.gunControl1;
-            gun.calibreBox.Text = "12";
-            gun.barrelsBox.Text = "8";
-            gun.gunsInMountG1.SelectedIndex = 3;
-            gun.mountsBox.Text = "4";
-            gun.layoutG1.SelectedIndex = 1;
+            EnterTwinBattery(main.gunControl1, "12", "8", "4");
             EngineControl engine = main.engineControl;
             // The check lists report changes through their SelectedIndexChanged handlers, which
             // ticking in code does not raise.
@@ -37,6 +32,15 @@ namespace SpringSharpMono.Tests
             engine.speedCruiseBox.Text = "10";
             engine.rangeBox.Text = "5000";
             return main;
+        }
+
+        private static void EnterTwinBattery(GunControl gun, string calibre, string barrels, string mounts)
+        {
+            gun.calibreBox.Text = calibre;
+            gun.barrelsBox.Text = barrels;
+            gun.gunsInMountG1.SelectedIndex = 3;
+            gun.mountsBox.Text = mounts;
+            gun.layoutG1.SelectedIndex = 1;
         }
 
         private static void SetFreeboard(FreeboardControl free, float raise)
@@ -100,7 +104,14 @@ namespace SpringSharpMono.Tests
                 SetFreeboard(main.freeboardControl, 4f);
                 Assert.True(Figure(main.toolStripLabelSeakeeping) > seakeeping);
 
-                // A stiffer trim buys stability with steadiness.
+                // A second battery's mounts take deck room that the gun page's refresh must reach.
+                EnterTwinBattery(main.gunControl2, "4", "4", "2");
+                string workSpace = main.toolStripLabelWorkSpace.Text;
+                main.performanceControl.RoomDeckCalc();
+                Assert.Equal(main.toolStripLabelWorkSpace.Text, workSpace);
+
+                // A stiffer trim buys stability with steadiness, and leaves the report out of date.
+                Ui.Call(main, "CreateMenuStripMenuItemClick", null, null);
                 stability = Figure(main.toolStripLabelStability);
                 float steadiness = Figure(main.toolStripLabelSteadiness);
                 main.performanceControl.trimBar.Value = 80;
@@ -108,6 +119,7 @@ namespace SpringSharpMono.Tests
                 Assert.Equal("80", main.performanceControl.trimBox.Text);
                 Assert.True(Figure(main.toolStripLabelStability) > stability);
                 Assert.True(Figure(main.toolStripLabelSteadiness) < steadiness);
+                Assert.Equal("Report - Report needs to be recreated:", Ui.Get<ReportControl>(main, "reportControl").reportlbl.Text);
             }
             finally
             {

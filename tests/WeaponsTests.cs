@@ -45,6 +45,12 @@ namespace SpringSharpMono.Tests
                 Assert.Equal(55f, weapons.miscWeight);
                 Assert.Equal(weapons.weight + weapons.miscWeight, hullBefore - main.engineControl.hullWeight, 2);
                 Assert.Equal(main.engineControl.hullWeight.ToString("n0"), main.engineControl.hullWeightBox.Text);
+
+                // The error stays on the status line until the box is corrected.
+                weapons.miscWeightHullBox.Text = "12x";
+                Assert.Equal("Error : Input value must be floating point", main.toolStripStatus.Text);
+                weapons.miscWeightHullBox.Text = "12";
+                Assert.StartsWith("OK", main.toolStripStatus.Text);
             }
             finally
             {
