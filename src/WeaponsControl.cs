@@ -154,7 +154,6 @@ namespace SpringSharpMono
 			engine.HullWeightCalc();
 			perf.StabilityCalc();
 			perf.RoomHullCalc();
-			perf.RoomDeckCalc();
 			perf.SeaboatCalc();
 			perf.RecoilCalc();
 			perf.SuperFactorLongCalc();
