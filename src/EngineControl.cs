@@ -409,15 +409,15 @@ namespace SpringSharpMono {
                     speedMaxBox.Text = speedStep.ToString();
                 }
 
-                while (hpMax <= storePower && speedStep > 0.0) {
+                while (hpMax <= storePower && speedStep < 50.0) {
                     speedStep += 0.00001f;
                     speedMaxBox.Text = speedStep.ToString();
                 }
 
                 // Range is searched the same way, so that the bunker tonnage stays at the value
-                // stored when power was locked. This runs only when a range was set, because with
-                // range zero bunker never grows and the first loop would not end.
-                if (range > 0.0) {
+                // stored when power was locked. This runs only when a range and a cruise speed were
+                // set, because without either bunker never grows and the first loop would not end.
+                if (range > 0.0 && speedCruise > 0.0) {
                     rangeBox.Text = "0";
                     speedStep = 0.0f;
                     while (bunker <= storeBunker) {

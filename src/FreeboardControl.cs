@@ -876,6 +876,10 @@ namespace SpringSharpMono
 			// draw graph borders
 			graphic.DrawRectangle(Pens.White, 10, 10, 474, 134);
 			graphic.DrawRectangle(Pens.White, 448, 135, 36, 9); //keyboard reminder
+			dashedPen.Dispose();
+			boldPenTri.Dispose();
+			P.Dispose();
+			boldPenUpper.Dispose();
 		}
 
 		/// <summary>
@@ -896,7 +900,8 @@ namespace SpringSharpMono
 		void BtnSavePicClick(object sender, System.EventArgs e)
 		{
 			// Get sizes
-			Image image = new Bitmap(494, 156, this.CreateGraphics());
+			Graphics control = this.CreateGraphics();
+			Image image = new Bitmap(494, 156, control);
 			Graphics g = Graphics.FromImage(image);
 			g.CompositingQuality = CompositingQuality.HighQuality;
 			g.FillRectangle(Brushes.SteelBlue, g.VisibleClipBounds);
@@ -905,6 +910,9 @@ namespace SpringSharpMono
 			// The drawing happens before the dialog opens. Cancelling discards the bitmap.
 			if (picSave.ShowDialog() == DialogResult.OK)
 				image.Save(picSave.FileName);
+			g.Dispose();
+			image.Dispose();
+			control.Dispose();
 		}
 
 		#region Component Designer generated code

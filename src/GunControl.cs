@@ -425,9 +425,8 @@ namespace SpringSharpMono
             else if (distributed && longForward || endsForward)
             {
                 // Ends-forward (and distributed on a long foredeck) puts the larger half forward,
-                // e.g. 5 mounts: Math.Round(2.5) gives 2 under banker's rounding, so 2 go forward
-                // and 3 go aft.
-                mountsFor = (float)Math.Round(mounts * 0.5, 0);
+                // e.g. 5 mounts: 2.5 rounds away from zero to 3, so 3 go forward and 2 go aft.
+                mountsFor = (float)Math.Round(mounts * 0.5, 0, MidpointRounding.AwayFromZero);
             }
             else if (distributed && shortForward && single || endsAft && single
                 || layout > 5 && layout < 9 || layout > 14)
@@ -437,8 +436,8 @@ namespace SpringSharpMono
             else
             {
                 // The remainder branch gives the forward count as the complement of the rounded
-                // half; with the banker's rounding above, 5 mounts give 3 forward here.
-                mountsFor = mounts - (float)Math.Round(mounts * 0.5, 0);
+                // half, so the larger half goes aft; 5 mounts give 2 forward here.
+                mountsFor = mounts - (float)Math.Round(mounts * 0.5, 0, MidpointRounding.AwayFromZero);
             }
 
             freeGun = 0f;
@@ -1112,7 +1111,7 @@ namespace SpringSharpMono
                     else if (superAftG2 && mainGun)
                         box.AppendText(" aft");
 
-                    if (turretLike && mountSuperG2 < mountsG2 + mountsG2 - mountSuperG2 && AllowsSuperfiring(layoutG2.SelectedIndex))
+                    if (turretLike && mountSuperG2 < mountsG1 + mountsG2 - mountSuperG1 && AllowsSuperfiring(layoutG2.SelectedIndex))
                         box.AppendText(" - superfiring");
                 }
 
@@ -1213,6 +1212,8 @@ namespace SpringSharpMono
 
             attributes.SetRemapTable(maps);
             e.Graphics.DrawImage(picture, area, 0, 0, 126, 44, GraphicsUnit.Pixel, attributes);
+            picture.Dispose();
+            attributes.Dispose();
         }
 
         /// <summary>
@@ -1276,6 +1277,8 @@ namespace SpringSharpMono
 
             attributes.SetRemapTable(maps);
             e.Graphics.DrawImage(picture, area, 0, 0, 260, 44, GraphicsUnit.Pixel, attributes);
+            picture.Dispose();
+            attributes.Dispose();
         }
 
         /// <summary> 

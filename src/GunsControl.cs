@@ -539,13 +539,16 @@ namespace SpringSharpMono {
 			
 			// Weights the super and mountAdj factors of each battery by its total weight and
 			// divides by armour plus gun and mount weight. The guard avoids dividing by zero when
-			// there are no guns, and then the factor falls back to 1. arm.WeightCalc runs only
-			// when there is some weight.
+			// there are no guns, and then the factor falls back to 1. arm.WeightCalc runs when
+			// there is some weight, or while the armour total still holds a cleared battery's.
 			if (armWeight + gunsWeight > 0) {
 				superFactor = (gun1.totalWeight * gun1.super * gun1.mountAdj + gun2.totalWeight * gun2.super * gun2.mountAdj + gun3.totalWeight * gun3.super * gun3.mountAdj + gun4.totalWeight * gun4.super * gun4.mountAdj + gun5.totalWeight * gun5.super * gun5.mountAdj) / (armWeight + gunsWeight);
 				arm.WeightCalc();
 			} else {
 				superFactor = 1;
+				if (arm.weight > 0) {
+					arm.WeightCalc();
+				}
 			}
 			
 			// A design passes only while displacement exceeds a quarter of the total broadside in
@@ -563,9 +566,10 @@ namespace SpringSharpMono {
 			pctWeight = main.PercentCalc(gunsWeight, hull.displacement);
 			pctArmWeight = main.PercentCalc(armWeight, hull.displacement);
 			
-			// The engine and performance recalculations run only when some gun weight is borne, so
-			// with no guns they keep their previous results.
-			if (borneWeight > 0) {
+			// The engine and performance recalculations run when some gun weight is borne, and
+			// for any hull, so that removing the last gun also refreshes their results. Before the
+			// pages have loaded there is neither.
+			if (borneWeight > 0 || hull.displacement > 0) {
 				engine.EngineCalc();
 				engine.LoadWeightCalc();
 				engine.HullWeightCalc();

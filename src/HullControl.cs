@@ -342,13 +342,13 @@ namespace SpringSharpMono
 		{
 			beam = main.FpCheck(beamBox.Text, Con.feet2metres, scale.SelectedIndex);
 			// A beam edit, outside a unit change, copies beam into the bulge beam, and into the
-			// bulkhead beam while noIntVoid is true. The copy is written in the armour page's
-			// unit.
+			// bulkhead beam while noIntVoid is true. The bulge beam is written in this page's
+			// unit and the bulkhead beam in the armour page's.
 			if (!inDimChoice)
             {
 				if (arm.scale.SelectedIndex == 1)
 				{
-		    			beamBulgesBox.Text = main.MetricCalc(beam, Con.feet2metres).ToString("n2");
+		    			beamBulgesBox.Text = main.MetricCalc(beam, scale.SelectedIndex == 1 ? Con.feet2metres : Con.none).ToString("n2");
 					if (noIntVoid)
 					{
 						arm.bulkheadBeamBox.Text = main.MetricCalc(beam, Con.feet2metres).ToString("n2");
@@ -356,7 +356,7 @@ namespace SpringSharpMono
 				}
 				else
 				{
-		    			beamBulgesBox.Text = beam.ToString();
+		    			beamBulgesBox.Text = main.MetricCalc(beam, scale.SelectedIndex == 1 ? Con.feet2metres : Con.none).ToString();
 					if (noIntVoid)
 					{
 						arm.bulkheadBeamBox.Text = beam.ToString();

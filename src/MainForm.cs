@@ -390,10 +390,11 @@ namespace SpringSharpMono
                 streamReader.Close();
                 // Character 21 of the header is the saved separator. "SpringSharp Version 3" is 21
                 // characters long, so index 21 is the ',' or '.' before the final "0". When it
-                // differs from the local separator, every value line has its separators swapped.
+                // differs from the local separator, every value line has its separators swapped;
+                // the first three lines are the typed name, country and type, and are kept as they are.
                 if (text.Substring(21, 1) != this.usersDecimal)
                 {
-                    for (int j = 0; j < this.loopCounter; j++)
+                    for (int j = 3; j < this.loopCounter; j++)
                     {
                         if (this.usersDecimal == ",")
                         {
@@ -1138,6 +1139,7 @@ namespace SpringSharpMono
             this.hullControl.shipCountryBox.Text = "Enter country";
             this.hullControl.shipTypeBox.Text = "Enter ship type";
             this.hullControl.dateHullBox.Text = "1950";
+            this.freeboardControl.bow.SelectedIndex = this.freeboardControl.stern.SelectedIndex = 0;
             this.hullControl.draughtNormBox.Text = "0";
             this.hullControl.beamBox.Text = "0";
             this.hullControl.lengthWLBox.Text = "0";
@@ -1423,6 +1425,11 @@ namespace SpringSharpMono
 
         private void BoldMenuStripMenuItemClick(object sender, EventArgs e)
         {
+            // A selection over several fonts has no SelectionFont, and is left as it is.
+            if (this.reportControl.reportBox.SelectionFont == null)
+            {
+                return;
+            }
             if (this.reportControl.reportBox.SelectionFont.Bold)
             {
                 // Removes only the bold bit and keeps the other style bits. The same pattern is
@@ -1435,6 +1442,10 @@ namespace SpringSharpMono
 
         private void ItalicMenuStripMenuItemClick(object sender, EventArgs e)
         {
+            if (this.reportControl.reportBox.SelectionFont == null)
+            {
+                return;
+            }
             if (this.reportControl.reportBox.SelectionFont.Italic)
             {
                 this.reportControl.reportBox.SelectionFont = new Font(this.reportControl.reportBox.SelectionFont, this.reportControl.reportBox.SelectionFont.Style & ~(this.reportControl.reportBox.SelectionFont.Style & FontStyle.Italic));
@@ -1445,6 +1456,10 @@ namespace SpringSharpMono
 
         private void UnderlineMenuStripMenuItemClick(object sender, EventArgs e)
         {
+            if (this.reportControl.reportBox.SelectionFont == null)
+            {
+                return;
+            }
             if (this.reportControl.reportBox.SelectionFont.Underline)
             {
                 this.reportControl.reportBox.SelectionFont = new Font(this.reportControl.reportBox.SelectionFont, this.reportControl.reportBox.SelectionFont.Style & ~(this.reportControl.reportBox.SelectionFont.Style & FontStyle.Underline));
@@ -1455,6 +1470,10 @@ namespace SpringSharpMono
 
         private void StrikeMenuStripMenuItemClick(object sender, EventArgs e)
         {
+            if (this.reportControl.reportBox.SelectionFont == null)
+            {
+                return;
+            }
             if (this.reportControl.reportBox.SelectionFont.Strikeout)
             {
                 this.reportControl.reportBox.SelectionFont = new Font(this.reportControl.reportBox.SelectionFont, this.reportControl.reportBox.SelectionFont.Style & ~(this.reportControl.reportBox.SelectionFont.Style & FontStyle.Strikeout));
@@ -1567,7 +1586,7 @@ namespace SpringSharpMono
 
         /// <summary>
         /// Parses a non-negative integer and marks the design unsaved. An unparsable string gives 0
-        /// with an error status. An empty string leaves validInt at its previous value.
+        /// with an error status. An empty string gives 0.
         /// </summary>
         public int IntegerCheck(string checkString)
         {
@@ -1578,6 +1597,10 @@ namespace SpringSharpMono
                 if (checkString != "")
                 {
                     this.validInt = int.Parse(checkString);
+                }
+                else
+                {
+                    this.validInt = 0;
                 }
             }
             catch
@@ -1611,6 +1634,10 @@ namespace SpringSharpMono
                 if (checkString != "")
                 {
                     this.validFp = float.Parse(checkString);
+                }
+                else
+                {
+                    this.validFp = 0f;
                 }
             }
             catch
@@ -1654,6 +1681,10 @@ namespace SpringSharpMono
                 if (checkString != "")
                 {
                     this.validFp = float.Parse(checkString);
+                }
+                else
+                {
+                    this.validFp = 0f;
                 }
             }
             catch

@@ -378,9 +378,10 @@ namespace SpringSharpMono
 					{
 						locationStr = dcLocation[locationChoice.SelectedIndex].ToString();
 					}
-					// Only racks and throwers get an "in" line; mortar types already name the
-					// mount in the weapon name, so locationStr is left unused for them.
-					if(locationChoice.SelectedIndex < 2)
+					// Mines and, among the others, only racks and throwers get an "in" line; mortar
+					// types already name the mount in the weapon name, so locationStr is left unused
+					// for them.
+					if(Name.StartsWith("mine") || locationChoice.SelectedIndex < 2)
 					{
 						description += "\n\tin " + locationStr;
 					}

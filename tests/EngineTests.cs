@@ -101,6 +101,16 @@ namespace SpringSharpMono.Tests
                 Assert.True(engine.engineLock);
                 Assert.True(engine.speedMax < 28);
                 Assert.Equal(1, engine.hpMax / locked, 3);
+
+                // A target beyond what 50 knots needs stops the search at 50 knots.
+                engine.hpTargetBox.Text = (engine.hpMax * 100).ToString();
+                Ui.Call(engine, "SpeedBtn_Click", null, null);
+                Assert.Equal(50, engine.speedMax, 3);
+                // With no cruise speed the bunker does not follow the range, which is left as set.
+                string range = engine.rangeBox.Text;
+                engine.speedCruiseBox.Text = "0";
+                Ui.Call(engine, "SpeedBtn_Click", null, null);
+                Assert.Equal(range, engine.rangeBox.Text);
             }
             finally
             {

@@ -25,6 +25,13 @@ namespace SpringSharpMono.Tests
                 Assert.Equal(gunWeight, gun.gunWeight, 1);
                 Assert.Contains("4 - 12.00\" / 305 mm 45.0 cal guns", gun.descriptionBox.Text);
                 Assert.Contains("2 x Twin mounts on centreline ends, evenly spread", gun.descriptionBox.Text);
+
+                // With no hull yet, clearing the battery still takes its gun armour out of the armour total.
+                gun.armFaceBox.Text = "10";
+                Assert.True(main.armourControl.weight > 0);
+                gun.barrelsBox.Text = "0";
+                gun.mountsBox.Text = "0";
+                Assert.Equal(0, main.armourControl.weight);
             }
             finally
             {
@@ -53,6 +60,44 @@ namespace SpringSharpMono.Tests
                 Assert.All(all, g => Assert.Equal(2, g.shellLockState));
                 Ui.Call(guns, "UnlockAllbtnClick", null, null);
                 Assert.All(all, g => Assert.Equal(0, g.shellLockState));
+            }
+            finally
+            {
+                main.Dispose();
+            }
+        }
+
+        [Fact]
+        public void OddMountCountPutsTheLargerHalfAtTheLayoutsEnd()
+        {
+            // The design's freeboard falls from bow to stern, so mounts forward stand higher.
+            MainForm main = PerformanceTests.OpenDesign();
+            try
+            {
+                GunControl gun = main.gunControl1;
+                gun.barrelsBox.Text = "10";
+                gun.mountsBox.Text = "5";
+                gun.layoutG1.SelectedIndex = 1;
+                float endsForward = gun.freeGun;
+                gun.layoutG1.SelectedIndex = 2;
+                Assert.True(endsForward > gun.freeGun);
+            }
+            finally
+            {
+                main.Dispose();
+            }
+        }
+
+        [Fact]
+        public void ClearingTheLastBatteryTakesItsMagazineOutOfTheLoad()
+        {
+            MainForm main = PerformanceTests.OpenDesign();
+            try
+            {
+                main.gunControl1.barrelsBox.Text = "0";
+                Assert.Equal(0, main.gunsControl.gunsWeight + main.gunsControl.magazine);
+                EngineControl engine = main.engineControl;
+                Assert.Equal(main.hullControl.displacement * 0.02f + engine.bunker, engine.loadWeight, 1);
             }
             finally
             {

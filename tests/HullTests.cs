@@ -49,6 +49,8 @@ namespace SpringSharpMono.Tests
                 hull.beamBox.Text = "15";
                 Assert.Equal(100f / 0.3048f, hull.length, 2);
                 Assert.Equal(15f / 0.3048f, hull.beam, 2);
+                // The bulge beam follows in the hull's metres while the armour page stays in feet.
+                Assert.Equal(hull.beam, hull.beamBulges, 2);
             }
             finally
             {

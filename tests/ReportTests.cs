@@ -55,6 +55,15 @@ namespace SpringSharpMono.Tests
                 Assert.Contains("\n" + main.weaponsControl.torpControl1.description + "\n", text);
                 Assert.DoesNotContain("Main Battery:", text);
                 Assert.EndsWith("\n\nBuilt for trials", text);
+
+                // Bold over text in two fonts, such as pasted text, leaves each font as it was.
+                report.reportBox.Select(0, 10);
+                Font pasted = new Font(FontFamily.GenericMonospace, 12);
+                report.reportBox.SelectionFont = pasted;
+                report.reportBox.Select(5, 10);
+                Ui.Get<ToolStripMenuItem>(main, "boldMenuStripMenuItem").PerformClick();
+                report.reportBox.Select(0, 5);
+                Assert.Equal(pasted, report.reportBox.SelectionFont);
             }
             finally
             {
