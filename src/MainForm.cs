@@ -178,7 +178,7 @@ namespace SpringSharpMono
         private void MainFormLoad(object sender, EventArgs e)
         {
             this.Size = new Size(545, 680);
-            this.usersDecimal = System.Globalization.CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator.ToString();
+            this.usersDecimal = System.Globalization.CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator;
             // The sidebar starts visible with the text "Hide sidebar", so this toggle hides it.
             // The next call snaps the splitter so the report pane starts closed.
             this.ShowSidebarToolStripMenuItemClick(null, null);
@@ -294,10 +294,9 @@ namespace SpringSharpMono
         {
             if (this.openFile.ShowDialog() == DialogResult.OK)
             {
-                string text = this.openFile.FileName;
                 if (this.openFile.FileName != null)
                 {
-                    this.OpenFileCalc(text);
+                    this.OpenFileCalc(this.openFile.FileName);
                 }
             }
         }
@@ -307,58 +306,48 @@ namespace SpringSharpMono
         /// value lines into an array by index, and treats everything after them as the free report
         /// text. The indices here must match the write order in SaveMenuStripMenuItemClick.
         /// </summary>
-        private void OpenFileCalc(string @file)
+        private void OpenFileCalc(string fileName)
         {
             this.ClearMenuStripMenuItemClick(null, null);
             this.inOpenMenu = true;
-            ComboBox scale = this.hullControl.scale;
-            ComboBox scale2 = this.gunControl1.scale;
-            ComboBox scale3 = this.gunControl2.scale;
-            ComboBox scale4 = this.gunControl3.scale;
-            ComboBox scale5 = this.gunControl4.scale;
-            ComboBox scale6 = this.gunControl5.scale;
-            ComboBox scale7 = this.weaponsControl.torpControl1.scale;
-            ComboBox scale8 = this.weaponsControl.torpControl2.scale;
-            ComboBox scale9 = this.weaponsControl.mineControl1.scale;
-            ComboBox scale10 = this.weaponsControl.dcControl1.scale;
             // All unit selectors go back to index 0 before any stored index is applied. Each page
             // therefore starts from the same scale, whatever the previous design used.
             this.weaponsControl.dcControl2.scale.SelectedIndex = this.armourControl.scale.SelectedIndex = 0;
-            scale10.SelectedIndex = 0;
-            scale9.SelectedIndex = 0;
-            scale8.SelectedIndex = 0;
-            scale7.SelectedIndex = 0;
-            scale6.SelectedIndex = 0;
-            scale5.SelectedIndex = 0;
-            scale4.SelectedIndex = 0;
-            scale3.SelectedIndex = 0;
-            scale2.SelectedIndex = 0;
-            scale.SelectedIndex = 0;
-            StreamReader streamReader = File.OpenText(@file);
-            string text = streamReader.ReadLine();
+            this.weaponsControl.dcControl1.scale.SelectedIndex = 0;
+            this.weaponsControl.mineControl1.scale.SelectedIndex = 0;
+            this.weaponsControl.torpControl2.scale.SelectedIndex = 0;
+            this.weaponsControl.torpControl1.scale.SelectedIndex = 0;
+            this.gunControl5.scale.SelectedIndex = 0;
+            this.gunControl4.scale.SelectedIndex = 0;
+            this.gunControl3.scale.SelectedIndex = 0;
+            this.gunControl2.scale.SelectedIndex = 0;
+            this.gunControl1.scale.SelectedIndex = 0;
+            this.hullControl.scale.SelectedIndex = 0;
+            StreamReader streamReader = File.OpenText(fileName);
+            string header = streamReader.ReadLine();
             // Format level: 3 is the current format, 2 is the older SpringSharp format, 1 is
             // SpringStyle, and 0 is unknown. Both separator spellings are accepted for level 3
             // because the header embeds the separator of the machine that saved it.
-            float num = 3f;
-            if (text != "SpringSharp Version 3.0" && text != "SpringSharp Version 3,0")
+            int formatLevel = 3;
+            if (header != "SpringSharp Version 3.0" && header != "SpringSharp Version 3,0")
             {
                 MessageBox.Show("This file was saved in another version of SpringSharp.\r\n To keep the current file format save the changes using a different name", "SpringSharp", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-                if (text == "SpringStyle Version 1.0" || text == "SpringStyle Version 1.1")
+                if (header == "SpringStyle Version 1.0" || header == "SpringStyle Version 1.1")
                 {
-                    num = 1f;
+                    formatLevel = 1;
                 }
-                else if (text == "SpringSharp Version 2.0")
+                else if (header == "SpringSharp Version 2.0")
                 {
-                    num = 2f;
+                    formatLevel = 2;
                 }
                 else
                 {
-                    num = 0f;
+                    formatLevel = 0;
                 }
             }
             // Levels below 2 are rejected after the message, and the form stays cleared. Execution
             // still falls through to the recalculation calls at the end.
-            if (num < 2.0)
+            if (formatLevel < 2)
             {
                 streamReader.Close();
                 MessageBox.Show("Sorry, This file format is no longer supported\r\nThere are too many differences. It will be quicker to recreate the ship from scratch", "SpringSharp", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
@@ -368,11 +357,11 @@ namespace SpringSharpMono
                 this.tabControlMain.SelectedTab = this.tabFreeboard;
                 this.tabControlMain.SelectedTab = this.tabHull;
                 this.hullControl.Visible = false;
-                // The array is sized for the level-3 layout of 280 value lines. Level-2 files hold
+                // The values array is sized for the level-3 layout of 280 value lines. Level-2 files hold
                 // only 136, so only the first 136 slots are filled and level-3-only indices are
                 // never read for them.
-                string[] array = new string[280];
-                if (num == 2.0)
+                string[] values = new string[280];
+                if (formatLevel == 2)
                 {
                     this.loopCounter = 136;
                 }
@@ -382,7 +371,7 @@ namespace SpringSharpMono
                 }
                 for (int i = 0; i < this.loopCounter; i++)
                 {
-                    array[i] = streamReader.ReadLine();
+                    values[i] = streamReader.ReadLine();
                 }
                 // Whatever follows the fixed block is the user's additional report text, taken
                 // verbatim including its line breaks.
@@ -392,7 +381,7 @@ namespace SpringSharpMono
                 // characters long, so index 21 is the ',' or '.' before the final "0". When it
                 // differs from the local separator, every value line has its separators swapped;
                 // the first three lines are the typed name, country and type, and are kept as they are.
-                if (text.Substring(21, 1) != this.usersDecimal)
+                if (header.Substring(21, 1) != this.usersDecimal)
                 {
                     for (int j = 3; j < this.loopCounter; j++)
                     {
@@ -401,367 +390,367 @@ namespace SpringSharpMono
                             // A three-step swap through the placeholder '«'. A direct two-step
                             // replace would turn both kinds into the same character. Example:
                             // "1,234.5" becomes "1«234.5", then "1«234,5", then "1.234,5".
-                            array[j] = array[j].Replace(char.Parse(","), char.Parse("«"));
-                            array[j] = array[j].Replace(char.Parse("."), char.Parse(","));
-                            array[j] = array[j].Replace(char.Parse("«"), char.Parse("."));
+                            values[j] = values[j].Replace(char.Parse(","), char.Parse("«"));
+                            values[j] = values[j].Replace(char.Parse("."), char.Parse(","));
+                            values[j] = values[j].Replace(char.Parse("«"), char.Parse("."));
                         }
                         else
                         {
-                            array[j] = array[j].Replace(char.Parse("."), char.Parse("«"));
-                            array[j] = array[j].Replace(char.Parse(","), char.Parse("."));
-                            array[j] = array[j].Replace(char.Parse("«"), char.Parse(","));
+                            values[j] = values[j].Replace(char.Parse("."), char.Parse("«"));
+                            values[j] = values[j].Replace(char.Parse(","), char.Parse("."));
+                            values[j] = values[j].Replace(char.Parse("«"), char.Parse(","));
                         }
                     }
                 }
-                this.hullControl.shipNameBox.Text = array[0];
-                this.hullControl.shipCountryBox.Text = array[1];
-                this.hullControl.shipTypeBox.Text = array[2];
+                this.hullControl.shipNameBox.Text = values[0];
+                this.hullControl.shipCountryBox.Text = values[1];
+                this.hullControl.shipTypeBox.Text = values[2];
                 // Indices are applied with int.Parse, so a non-numeric line throws here and stops
                 // the load.
-                this.hullControl.scale.SelectedIndex = int.Parse(array[3]);
-                this.gunControl1.scale.SelectedIndex = int.Parse(array[4]);
-                this.gunControl2.scale.SelectedIndex = int.Parse(array[5]);
-                this.gunControl3.scale.SelectedIndex = int.Parse(array[6]);
-                this.gunControl4.scale.SelectedIndex = int.Parse(array[7]);
-                this.gunControl5.scale.SelectedIndex = int.Parse(array[8]);
-                this.weaponsControl.torpControl1.scale.SelectedIndex = int.Parse(array[9]);
+                this.hullControl.scale.SelectedIndex = int.Parse(values[3]);
+                this.gunControl1.scale.SelectedIndex = int.Parse(values[4]);
+                this.gunControl2.scale.SelectedIndex = int.Parse(values[5]);
+                this.gunControl3.scale.SelectedIndex = int.Parse(values[6]);
+                this.gunControl4.scale.SelectedIndex = int.Parse(values[7]);
+                this.gunControl5.scale.SelectedIndex = int.Parse(values[8]);
+                this.weaponsControl.torpControl1.scale.SelectedIndex = int.Parse(values[9]);
                 // Level-2 files have a single selector for all torpedo, mine and depth charge
                 // units (line 9), so it is copied to every weapon control.
-                if (num == 2.0)
+                if (formatLevel == 2)
                 {
-                    this.weaponsControl.torpControl2.scale.SelectedIndex = int.Parse(array[9]);
-                    this.weaponsControl.mineControl1.scale.SelectedIndex = int.Parse(array[9]);
-                    this.weaponsControl.dcControl1.scale.SelectedIndex = int.Parse(array[9]);
-                    this.weaponsControl.dcControl2.scale.SelectedIndex = int.Parse(array[9]);
+                    this.weaponsControl.torpControl2.scale.SelectedIndex = int.Parse(values[9]);
+                    this.weaponsControl.mineControl1.scale.SelectedIndex = int.Parse(values[9]);
+                    this.weaponsControl.dcControl1.scale.SelectedIndex = int.Parse(values[9]);
+                    this.weaponsControl.dcControl2.scale.SelectedIndex = int.Parse(values[9]);
                 }
                 else
                 {
-                    this.weaponsControl.torpControl2.scale.SelectedIndex = int.Parse(array[136]);
-                    this.weaponsControl.mineControl1.scale.SelectedIndex = int.Parse(array[137]);
-                    this.weaponsControl.dcControl1.scale.SelectedIndex = int.Parse(array[138]);
-                    this.weaponsControl.dcControl2.scale.SelectedIndex = int.Parse(array[139]);
+                    this.weaponsControl.torpControl2.scale.SelectedIndex = int.Parse(values[136]);
+                    this.weaponsControl.mineControl1.scale.SelectedIndex = int.Parse(values[137]);
+                    this.weaponsControl.dcControl1.scale.SelectedIndex = int.Parse(values[138]);
+                    this.weaponsControl.dcControl2.scale.SelectedIndex = int.Parse(values[139]);
                 }
-                this.armourControl.scale.SelectedIndex = int.Parse(array[10]);
-                this.hullControl.dateHullBox.Text = array[11];
+                this.armourControl.scale.SelectedIndex = int.Parse(values[10]);
+                this.hullControl.dateHullBox.Text = values[11];
                 // The hull date goes in first (index 11). The engine date comes from 128, which is
                 // stored later in the file.
-                this.armourControl.scale.SelectedIndex = int.Parse(array[10]);
-                this.hullControl.dateEngineBox.Text = array[128];
-                this.hullControl.lengthWLBox.Text = array[13];
-                this.hullControl.beamBox.Text = array[14];
-                this.hullControl.beamBulgesBox.Text = array[127];
-                this.hullControl.draughtNormBox.Text = array[15];
-                this.hullControl.blockNormBox.Text = array[17];
-                this.freeboardControl.fcLengthBox.Text = array[26];
-                this.freeboardControl.fdLengthBox.Text = array[23];
+                this.armourControl.scale.SelectedIndex = int.Parse(values[10]);
+                this.hullControl.dateEngineBox.Text = values[128];
+                this.hullControl.lengthWLBox.Text = values[13];
+                this.hullControl.beamBox.Text = values[14];
+                this.hullControl.beamBulgesBox.Text = values[127];
+                this.hullControl.draughtNormBox.Text = values[15];
+                this.hullControl.blockNormBox.Text = values[17];
+                this.freeboardControl.fcLengthBox.Text = values[26];
+                this.freeboardControl.fdLengthBox.Text = values[23];
                 // Level-2 files store the forward deck length differently. It is rebuilt from the
                 // control's parsed fdLength and fcLength fields after both boxes are set. Example:
                 // fdLength 0.5 and fcLength 0.2 give (0.5 - 0.2) * 100 = 30.
-                if (num == 2.0)
+                if (formatLevel == 2)
                 {
                     this.freeboardControl.fdLengthBox.Text = ((this.freeboardControl.fdLength - this.freeboardControl.fcLength) * 100f).ToString();
                 }
-                this.freeboardControl.qdLengthBox.Text = array[20];
-                this.freeboardControl.fcForBox.Text = array[29];
-                this.freeboardControl.fcAftBox.Text = array[28];
-                this.freeboardControl.fdForBox.Text = array[27];
-                this.freeboardControl.fdAftBox.Text = array[25];
-                this.freeboardControl.adForBox.Text = array[24];
-                this.freeboardControl.adAftBox.Text = array[22];
-                this.freeboardControl.qdForBox.Text = array[21];
-                this.freeboardControl.qdAftBox.Text = array[18];
-                if (num == 2.0)
+                this.freeboardControl.qdLengthBox.Text = values[20];
+                this.freeboardControl.fcForBox.Text = values[29];
+                this.freeboardControl.fcAftBox.Text = values[28];
+                this.freeboardControl.fdForBox.Text = values[27];
+                this.freeboardControl.fdAftBox.Text = values[25];
+                this.freeboardControl.adForBox.Text = values[24];
+                this.freeboardControl.adAftBox.Text = values[22];
+                this.freeboardControl.qdForBox.Text = values[21];
+                this.freeboardControl.qdAftBox.Text = values[18];
+                if (formatLevel == 2)
                 {
                     // Level 2 stored the stern as a True/False text. Only "True" selects stern
                     // index 1, and otherwise the cleared default stays.
-                    if (array[16].StartsWith("True"))
+                    if (values[16].StartsWith("True"))
                     {
                         this.freeboardControl.stern.SelectedIndex = 1;
                     }
                 }
                 else
                 {
-                    this.freeboardControl.bow.SelectedIndex = int.Parse(array[134]);
-                    this.freeboardControl.stern.SelectedIndex = int.Parse(array[16]);
-                    this.freeboardControl.sternWidthBox.Text = array[247];
+                    this.freeboardControl.bow.SelectedIndex = int.Parse(values[134]);
+                    this.freeboardControl.stern.SelectedIndex = int.Parse(values[16]);
+                    this.freeboardControl.sternWidthBox.Text = values[247];
                 }
-                this.freeboardControl.lengthBowBox.Text = array[30];
+                this.freeboardControl.lengthBowBox.Text = values[30];
                 // The ram length, calibre lengths, magazines of batteries 2 to 5 and guns per
                 // mount exist only in level-3 files. Level-2 loads keep the Clear All defaults for
                 // them, such as 45 calibres and 150 rounds.
-                if (num > 2.0)
+                if (formatLevel > 2)
                 {
-                    this.freeboardControl.lengthRamBox.Text = array[135];
+                    this.freeboardControl.lengthRamBox.Text = values[135];
                 }
-                this.freeboardControl.lengthSternBox.Text = array[19];
-                this.gunControl1.barrelsBox.Text = array[31];
-                this.gunControl2.barrelsBox.Text = array[37];
-                this.gunControl3.barrelsBox.Text = array[43];
-                this.gunControl4.barrelsBox.Text = array[49];
-                this.gunControl5.barrelsBox.Text = array[55];
-                this.gunControl1.calibreBox.Text = array[32];
-                this.gunControl2.calibreBox.Text = array[38];
-                this.gunControl3.calibreBox.Text = array[44];
-                this.gunControl4.calibreBox.Text = array[50];
-                this.gunControl5.calibreBox.Text = array[56];
-                if (num > 2.0)
+                this.freeboardControl.lengthSternBox.Text = values[19];
+                this.gunControl1.barrelsBox.Text = values[31];
+                this.gunControl2.barrelsBox.Text = values[37];
+                this.gunControl3.barrelsBox.Text = values[43];
+                this.gunControl4.barrelsBox.Text = values[49];
+                this.gunControl5.barrelsBox.Text = values[55];
+                this.gunControl1.calibreBox.Text = values[32];
+                this.gunControl2.calibreBox.Text = values[38];
+                this.gunControl3.calibreBox.Text = values[44];
+                this.gunControl4.calibreBox.Text = values[50];
+                this.gunControl5.calibreBox.Text = values[56];
+                if (formatLevel > 2)
                 {
-                    this.gunControl1.calLengthBox.Text = array[140];
-                    this.gunControl2.calLengthBox.Text = array[141];
-                    this.gunControl3.calLengthBox.Text = array[142];
-                    this.gunControl4.calLengthBox.Text = array[143];
-                    this.gunControl5.calLengthBox.Text = array[144];
+                    this.gunControl1.calLengthBox.Text = values[140];
+                    this.gunControl2.calLengthBox.Text = values[141];
+                    this.gunControl3.calLengthBox.Text = values[142];
+                    this.gunControl4.calLengthBox.Text = values[143];
+                    this.gunControl5.calLengthBox.Text = values[144];
                 }
-                this.gunControl1.dateBox.Text = array[129];
-                this.gunControl2.dateBox.Text = array[130];
-                this.gunControl3.dateBox.Text = array[131];
-                this.gunControl4.dateBox.Text = array[132];
-                this.gunControl5.dateBox.Text = array[133];
-                this.gunControl1.gunType.SelectedIndex = int.Parse(array[33]);
-                this.gunControl2.gunType.SelectedIndex = int.Parse(array[39]);
-                this.gunControl3.gunType.SelectedIndex = int.Parse(array[45]);
-                this.gunControl4.gunType.SelectedIndex = int.Parse(array[51]);
-                this.gunControl5.gunType.SelectedIndex = int.Parse(array[57]);
-                this.gunControl1.magazineBox.Text = array[61];
-                if (num > 2.0)
+                this.gunControl1.dateBox.Text = values[129];
+                this.gunControl2.dateBox.Text = values[130];
+                this.gunControl3.dateBox.Text = values[131];
+                this.gunControl4.dateBox.Text = values[132];
+                this.gunControl5.dateBox.Text = values[133];
+                this.gunControl1.gunType.SelectedIndex = int.Parse(values[33]);
+                this.gunControl2.gunType.SelectedIndex = int.Parse(values[39]);
+                this.gunControl3.gunType.SelectedIndex = int.Parse(values[45]);
+                this.gunControl4.gunType.SelectedIndex = int.Parse(values[51]);
+                this.gunControl5.gunType.SelectedIndex = int.Parse(values[57]);
+                this.gunControl1.magazineBox.Text = values[61];
+                if (formatLevel > 2)
                 {
-                    this.gunControl2.magazineBox.Text = array[145];
-                    this.gunControl3.magazineBox.Text = array[146];
-                    this.gunControl4.magazineBox.Text = array[147];
-                    this.gunControl5.magazineBox.Text = array[148];
+                    this.gunControl2.magazineBox.Text = values[145];
+                    this.gunControl3.magazineBox.Text = values[146];
+                    this.gunControl4.magazineBox.Text = values[147];
+                    this.gunControl5.magazineBox.Text = values[148];
                 }
-                this.gunControl1.shellWeightBox.Text = array[36];
-                this.gunControl2.shellWeightBox.Text = array[42];
-                this.gunControl3.shellWeightBox.Text = array[48];
-                this.gunControl4.shellWeightBox.Text = array[54];
-                this.gunControl5.shellWeightBox.Text = array[60];
-                this.gunControl1.armFaceBox.Text = array[92];
-                this.gunControl2.armFaceBox.Text = array[95];
-                this.gunControl3.armFaceBox.Text = array[98];
-                this.gunControl4.armFaceBox.Text = array[101];
-                this.gunControl5.armFaceBox.Text = array[104];
-                this.gunControl1.armBackBox.Text = array[93];
-                this.gunControl2.armBackBox.Text = array[96];
-                this.gunControl3.armBackBox.Text = array[99];
-                this.gunControl4.armBackBox.Text = array[102];
-                this.gunControl5.armBackBox.Text = array[105];
-                this.gunControl1.armBottomBox.Text = array[94];
-                this.gunControl2.armBottomBox.Text = array[97];
-                this.gunControl3.armBottomBox.Text = array[100];
-                this.gunControl4.armBottomBox.Text = array[103];
-                this.gunControl5.armBottomBox.Text = array[106];
-                this.gunControl1.mountsBox.Text = array[62];
-                this.gunControl2.mountsBox.Text = array[65];
-                this.gunControl3.mountsBox.Text = array[68];
-                this.gunControl4.mountsBox.Text = array[71];
-                this.gunControl5.mountsBox.Text = array[74];
-                this.gunControl1.mountType.SelectedIndex = int.Parse(array[63]);
-                this.gunControl2.mountType.SelectedIndex = int.Parse(array[66]);
-                this.gunControl3.mountType.SelectedIndex = int.Parse(array[69]);
-                this.gunControl4.mountType.SelectedIndex = int.Parse(array[72]);
-                this.gunControl5.mountType.SelectedIndex = int.Parse(array[75]);
-                this.gunControl1.layoutG1.SelectedIndex = int.Parse(array[64]);
-                this.gunControl2.layoutG1.SelectedIndex = int.Parse(array[67]);
-                this.gunControl3.layoutG1.SelectedIndex = int.Parse(array[70]);
-                this.gunControl4.layoutG1.SelectedIndex = int.Parse(array[73]);
-                this.gunControl5.layoutG1.SelectedIndex = int.Parse(array[76]);
-                if (num > 2.0)
+                this.gunControl1.shellWeightBox.Text = values[36];
+                this.gunControl2.shellWeightBox.Text = values[42];
+                this.gunControl3.shellWeightBox.Text = values[48];
+                this.gunControl4.shellWeightBox.Text = values[54];
+                this.gunControl5.shellWeightBox.Text = values[60];
+                this.gunControl1.armFaceBox.Text = values[92];
+                this.gunControl2.armFaceBox.Text = values[95];
+                this.gunControl3.armFaceBox.Text = values[98];
+                this.gunControl4.armFaceBox.Text = values[101];
+                this.gunControl5.armFaceBox.Text = values[104];
+                this.gunControl1.armBackBox.Text = values[93];
+                this.gunControl2.armBackBox.Text = values[96];
+                this.gunControl3.armBackBox.Text = values[99];
+                this.gunControl4.armBackBox.Text = values[102];
+                this.gunControl5.armBackBox.Text = values[105];
+                this.gunControl1.armBottomBox.Text = values[94];
+                this.gunControl2.armBottomBox.Text = values[97];
+                this.gunControl3.armBottomBox.Text = values[100];
+                this.gunControl4.armBottomBox.Text = values[103];
+                this.gunControl5.armBottomBox.Text = values[106];
+                this.gunControl1.mountsBox.Text = values[62];
+                this.gunControl2.mountsBox.Text = values[65];
+                this.gunControl3.mountsBox.Text = values[68];
+                this.gunControl4.mountsBox.Text = values[71];
+                this.gunControl5.mountsBox.Text = values[74];
+                this.gunControl1.mountType.SelectedIndex = int.Parse(values[63]);
+                this.gunControl2.mountType.SelectedIndex = int.Parse(values[66]);
+                this.gunControl3.mountType.SelectedIndex = int.Parse(values[69]);
+                this.gunControl4.mountType.SelectedIndex = int.Parse(values[72]);
+                this.gunControl5.mountType.SelectedIndex = int.Parse(values[75]);
+                this.gunControl1.layoutG1.SelectedIndex = int.Parse(values[64]);
+                this.gunControl2.layoutG1.SelectedIndex = int.Parse(values[67]);
+                this.gunControl3.layoutG1.SelectedIndex = int.Parse(values[70]);
+                this.gunControl4.layoutG1.SelectedIndex = int.Parse(values[73]);
+                this.gunControl5.layoutG1.SelectedIndex = int.Parse(values[76]);
+                if (formatLevel > 2)
                 {
-                    this.gunControl1.gunsInMountG1.SelectedIndex = int.Parse(array[236]);
-                    this.gunControl2.gunsInMountG1.SelectedIndex = int.Parse(array[237]);
-                    this.gunControl3.gunsInMountG1.SelectedIndex = int.Parse(array[238]);
-                    this.gunControl4.gunsInMountG1.SelectedIndex = int.Parse(array[239]);
-                    this.gunControl5.gunsInMountG1.SelectedIndex = int.Parse(array[240]);
+                    this.gunControl1.gunsInMountG1.SelectedIndex = int.Parse(values[236]);
+                    this.gunControl2.gunsInMountG1.SelectedIndex = int.Parse(values[237]);
+                    this.gunControl3.gunsInMountG1.SelectedIndex = int.Parse(values[238]);
+                    this.gunControl4.gunsInMountG1.SelectedIndex = int.Parse(values[239]);
+                    this.gunControl5.gunsInMountG1.SelectedIndex = int.Parse(values[240]);
                 }
-                this.gunControl1.superMountG1Box.Text = array[34];
-                this.gunControl2.superMountG1Box.Text = array[40];
-                this.gunControl3.superMountG1Box.Text = array[46];
-                this.gunControl4.superMountG1Box.Text = array[52];
-                this.gunControl5.superMountG1Box.Text = array[58];
-                this.gunControl1.subMountG1Box.Text = array[35];
-                this.gunControl2.subMountG1Box.Text = array[41];
-                this.gunControl3.subMountG1Box.Text = array[47];
-                this.gunControl4.subMountG1Box.Text = array[53];
-                this.gunControl5.subMountG1Box.Text = array[59];
+                this.gunControl1.superMountG1Box.Text = values[34];
+                this.gunControl2.superMountG1Box.Text = values[40];
+                this.gunControl3.superMountG1Box.Text = values[46];
+                this.gunControl4.superMountG1Box.Text = values[52];
+                this.gunControl5.superMountG1Box.Text = values[58];
+                this.gunControl1.subMountG1Box.Text = values[35];
+                this.gunControl2.subMountG1Box.Text = values[41];
+                this.gunControl3.subMountG1Box.Text = values[47];
+                this.gunControl4.subMountG1Box.Text = values[53];
+                this.gunControl5.subMountG1Box.Text = values[59];
                 // Level 2 had one layout per battery, so the same stored layout fills both
                 // layoutG1 and layoutG2.
-                if (num == 2.0)
+                if (formatLevel == 2)
                 {
-                    this.gunControl1.layoutG2.SelectedIndex = int.Parse(array[64]);
-                    this.gunControl2.layoutG2.SelectedIndex = int.Parse(array[67]);
-                    this.gunControl3.layoutG2.SelectedIndex = int.Parse(array[70]);
-                    this.gunControl4.layoutG2.SelectedIndex = int.Parse(array[73]);
-                    this.gunControl5.layoutG2.SelectedIndex = int.Parse(array[76]);
+                    this.gunControl1.layoutG2.SelectedIndex = int.Parse(values[64]);
+                    this.gunControl2.layoutG2.SelectedIndex = int.Parse(values[67]);
+                    this.gunControl3.layoutG2.SelectedIndex = int.Parse(values[70]);
+                    this.gunControl4.layoutG2.SelectedIndex = int.Parse(values[73]);
+                    this.gunControl5.layoutG2.SelectedIndex = int.Parse(values[76]);
                 }
                 else
                 {
-                    this.gunControl1.layoutG2.SelectedIndex = int.Parse(array[149]);
-                    this.gunControl2.layoutG2.SelectedIndex = int.Parse(array[150]);
-                    this.gunControl3.layoutG2.SelectedIndex = int.Parse(array[151]);
-                    this.gunControl4.layoutG2.SelectedIndex = int.Parse(array[152]);
-                    this.gunControl5.layoutG2.SelectedIndex = int.Parse(array[153]);
-                    this.gunControl1.gunsInMountG2.SelectedIndex = int.Parse(array[241]);
-                    this.gunControl2.gunsInMountG2.SelectedIndex = int.Parse(array[242]);
-                    this.gunControl3.gunsInMountG2.SelectedIndex = int.Parse(array[243]);
-                    this.gunControl4.gunsInMountG2.SelectedIndex = int.Parse(array[244]);
-                    this.gunControl5.gunsInMountG2.SelectedIndex = int.Parse(array[245]);
-                    this.gunControl1.superMountG2Box.Text = array[154];
-                    this.gunControl2.superMountG2Box.Text = array[155];
-                    this.gunControl3.superMountG2Box.Text = array[156];
-                    this.gunControl4.superMountG2Box.Text = array[157];
-                    this.gunControl5.superMountG2Box.Text = array[158];
-                    this.gunControl1.superSuperChk.Checked = (array[159] == "True");
-                    this.gunControl2.superSuperChk.Checked = (array[160] == "True");
-                    this.gunControl3.superSuperChk.Checked = (array[161] == "True");
-                    this.gunControl4.superSuperChk.Checked = (array[162] == "True");
-                    this.gunControl5.superSuperChk.Checked = (array[163] == "True");
-                    this.gunControl1.deckMountG2Box.Text = array[164];
-                    this.gunControl2.deckMountG2Box.Text = array[165];
-                    this.gunControl3.deckMountG2Box.Text = array[166];
-                    this.gunControl4.deckMountG2Box.Text = array[167];
-                    this.gunControl5.deckMountG2Box.Text = array[168];
-                    this.gunControl1.subMountG2Box.Text = array[169];
-                    this.gunControl2.subMountG2Box.Text = array[170];
-                    this.gunControl3.subMountG2Box.Text = array[171];
-                    this.gunControl4.subMountG2Box.Text = array[172];
-                    this.gunControl5.subMountG2Box.Text = array[173];
-                    this.gunControl1.subSubChk.Checked = (array[174] == "True");
-                    this.gunControl2.subSubChk.Checked = (array[175] == "True");
-                    this.gunControl3.subSubChk.Checked = (array[176] == "True");
-                    this.gunControl4.subSubChk.Checked = (array[177] == "True");
-                    this.gunControl5.subSubChk.Checked = (array[178] == "True");
+                    this.gunControl1.layoutG2.SelectedIndex = int.Parse(values[149]);
+                    this.gunControl2.layoutG2.SelectedIndex = int.Parse(values[150]);
+                    this.gunControl3.layoutG2.SelectedIndex = int.Parse(values[151]);
+                    this.gunControl4.layoutG2.SelectedIndex = int.Parse(values[152]);
+                    this.gunControl5.layoutG2.SelectedIndex = int.Parse(values[153]);
+                    this.gunControl1.gunsInMountG2.SelectedIndex = int.Parse(values[241]);
+                    this.gunControl2.gunsInMountG2.SelectedIndex = int.Parse(values[242]);
+                    this.gunControl3.gunsInMountG2.SelectedIndex = int.Parse(values[243]);
+                    this.gunControl4.gunsInMountG2.SelectedIndex = int.Parse(values[244]);
+                    this.gunControl5.gunsInMountG2.SelectedIndex = int.Parse(values[245]);
+                    this.gunControl1.superMountG2Box.Text = values[154];
+                    this.gunControl2.superMountG2Box.Text = values[155];
+                    this.gunControl3.superMountG2Box.Text = values[156];
+                    this.gunControl4.superMountG2Box.Text = values[157];
+                    this.gunControl5.superMountG2Box.Text = values[158];
+                    this.gunControl1.superSuperChk.Checked = (values[159] == "True");
+                    this.gunControl2.superSuperChk.Checked = (values[160] == "True");
+                    this.gunControl3.superSuperChk.Checked = (values[161] == "True");
+                    this.gunControl4.superSuperChk.Checked = (values[162] == "True");
+                    this.gunControl5.superSuperChk.Checked = (values[163] == "True");
+                    this.gunControl1.deckMountG2Box.Text = values[164];
+                    this.gunControl2.deckMountG2Box.Text = values[165];
+                    this.gunControl3.deckMountG2Box.Text = values[166];
+                    this.gunControl4.deckMountG2Box.Text = values[167];
+                    this.gunControl5.deckMountG2Box.Text = values[168];
+                    this.gunControl1.subMountG2Box.Text = values[169];
+                    this.gunControl2.subMountG2Box.Text = values[170];
+                    this.gunControl3.subMountG2Box.Text = values[171];
+                    this.gunControl4.subMountG2Box.Text = values[172];
+                    this.gunControl5.subMountG2Box.Text = values[173];
+                    this.gunControl1.subSubChk.Checked = (values[174] == "True");
+                    this.gunControl2.subSubChk.Checked = (values[175] == "True");
+                    this.gunControl3.subSubChk.Checked = (values[176] == "True");
+                    this.gunControl4.subSubChk.Checked = (values[177] == "True");
+                    this.gunControl5.subSubChk.Checked = (values[178] == "True");
                     // Level-3 files also store the G1 super and sub mount values again at 211-220.
                     // Those later copies overwrite the values read from 34/35 and the following
                     // slots just above.
-                    this.gunControl1.superMountG1Box.Text = array[211];
-                    this.gunControl2.superMountG1Box.Text = array[212];
-                    this.gunControl3.superMountG1Box.Text = array[213];
-                    this.gunControl4.superMountG1Box.Text = array[214];
-                    this.gunControl5.superMountG1Box.Text = array[215];
-                    this.gunControl1.subMountG1Box.Text = array[216];
-                    this.gunControl2.subMountG1Box.Text = array[217];
-                    this.gunControl3.subMountG1Box.Text = array[218];
-                    this.gunControl4.subMountG1Box.Text = array[219];
-                    this.gunControl5.subMountG1Box.Text = array[220];
-                    this.gunControl1.superMountG2Box.Text = array[221];
-                    this.gunControl2.superMountG2Box.Text = array[222];
-                    this.gunControl3.superMountG2Box.Text = array[223];
-                    this.gunControl4.superMountG2Box.Text = array[224];
-                    this.gunControl5.superMountG2Box.Text = array[225];
-                    this.gunControl1.deckMountG2Box.Text = array[226];
-                    this.gunControl2.deckMountG2Box.Text = array[227];
-                    this.gunControl3.deckMountG2Box.Text = array[228];
-                    this.gunControl4.deckMountG2Box.Text = array[229];
-                    this.gunControl5.deckMountG2Box.Text = array[230];
-                    this.gunControl1.subMountG2Box.Text = array[231];
-                    this.gunControl2.subMountG2Box.Text = array[232];
-                    this.gunControl3.subMountG2Box.Text = array[233];
-                    this.gunControl4.subMountG2Box.Text = array[234];
-                    this.gunControl5.subMountG2Box.Text = array[235];
+                    this.gunControl1.superMountG1Box.Text = values[211];
+                    this.gunControl2.superMountG1Box.Text = values[212];
+                    this.gunControl3.superMountG1Box.Text = values[213];
+                    this.gunControl4.superMountG1Box.Text = values[214];
+                    this.gunControl5.superMountG1Box.Text = values[215];
+                    this.gunControl1.subMountG1Box.Text = values[216];
+                    this.gunControl2.subMountG1Box.Text = values[217];
+                    this.gunControl3.subMountG1Box.Text = values[218];
+                    this.gunControl4.subMountG1Box.Text = values[219];
+                    this.gunControl5.subMountG1Box.Text = values[220];
+                    this.gunControl1.superMountG2Box.Text = values[221];
+                    this.gunControl2.superMountG2Box.Text = values[222];
+                    this.gunControl3.superMountG2Box.Text = values[223];
+                    this.gunControl4.superMountG2Box.Text = values[224];
+                    this.gunControl5.superMountG2Box.Text = values[225];
+                    this.gunControl1.deckMountG2Box.Text = values[226];
+                    this.gunControl2.deckMountG2Box.Text = values[227];
+                    this.gunControl3.deckMountG2Box.Text = values[228];
+                    this.gunControl4.deckMountG2Box.Text = values[229];
+                    this.gunControl5.deckMountG2Box.Text = values[230];
+                    this.gunControl1.subMountG2Box.Text = values[231];
+                    this.gunControl2.subMountG2Box.Text = values[232];
+                    this.gunControl3.subMountG2Box.Text = values[233];
+                    this.gunControl4.subMountG2Box.Text = values[234];
+                    this.gunControl5.subMountG2Box.Text = values[235];
                 }
-                this.weaponsControl.torpControl1.numberBox.Text = array[77];
-                this.weaponsControl.torpControl2.numberBox.Text = array[78];
-                if (num > 2.0)
+                this.weaponsControl.torpControl1.numberBox.Text = values[77];
+                this.weaponsControl.torpControl2.numberBox.Text = values[78];
+                if (formatLevel > 2)
                 {
-                    this.weaponsControl.torpControl1.loadsBox.Text = array[179];
-                    this.weaponsControl.torpControl2.loadsBox.Text = array[180];
+                    this.weaponsControl.torpControl1.loadsBox.Text = values[179];
+                    this.weaponsControl.torpControl2.loadsBox.Text = values[180];
                 }
-                this.weaponsControl.torpControl1.sizeBox.Text = array[79];
-                if (num == 2.0)
+                this.weaponsControl.torpControl1.sizeBox.Text = values[79];
+                if (formatLevel == 2)
                 {
-                    this.weaponsControl.torpControl2.sizeBox.Text = array[79];
+                    this.weaponsControl.torpControl2.sizeBox.Text = values[79];
                 }
                 else
                 {
-                    this.weaponsControl.torpControl2.sizeBox.Text = array[181];
-                    this.weaponsControl.torpControl1.lengthBox.Text = array[182];
-                    this.weaponsControl.torpControl2.lengthBox.Text = array[183];
-                    this.weaponsControl.torpControl1.locationChoice.SelectedIndex = int.Parse(array[184]);
-                    this.weaponsControl.torpControl2.locationChoice.SelectedIndex = int.Parse(array[185]);
-                    this.weaponsControl.mineControl1.numberBox.Text = array[186];
-                    this.weaponsControl.mineControl1.loadsBox.Text = array[187];
-                    this.weaponsControl.mineControl1.sizeBox.Text = array[188];
-                    this.weaponsControl.mineControl1.locationChoice.SelectedIndex = int.Parse(array[189]);
-                    this.weaponsControl.dcControl1.numberBox.Text = array[190];
-                    this.weaponsControl.dcControl2.numberBox.Text = array[191];
-                    this.weaponsControl.dcControl1.loadsBox.Text = array[192];
-                    this.weaponsControl.dcControl2.loadsBox.Text = array[193];
-                    this.weaponsControl.dcControl1.sizeBox.Text = array[194];
-                    this.weaponsControl.dcControl2.sizeBox.Text = array[195];
-                    this.weaponsControl.dcControl1.locationChoice.SelectedIndex = int.Parse(array[196]);
-                    this.weaponsControl.dcControl2.locationChoice.SelectedIndex = int.Parse(array[197]);
+                    this.weaponsControl.torpControl2.sizeBox.Text = values[181];
+                    this.weaponsControl.torpControl1.lengthBox.Text = values[182];
+                    this.weaponsControl.torpControl2.lengthBox.Text = values[183];
+                    this.weaponsControl.torpControl1.locationChoice.SelectedIndex = int.Parse(values[184]);
+                    this.weaponsControl.torpControl2.locationChoice.SelectedIndex = int.Parse(values[185]);
+                    this.weaponsControl.mineControl1.numberBox.Text = values[186];
+                    this.weaponsControl.mineControl1.loadsBox.Text = values[187];
+                    this.weaponsControl.mineControl1.sizeBox.Text = values[188];
+                    this.weaponsControl.mineControl1.locationChoice.SelectedIndex = int.Parse(values[189]);
+                    this.weaponsControl.dcControl1.numberBox.Text = values[190];
+                    this.weaponsControl.dcControl2.numberBox.Text = values[191];
+                    this.weaponsControl.dcControl1.loadsBox.Text = values[192];
+                    this.weaponsControl.dcControl2.loadsBox.Text = values[193];
+                    this.weaponsControl.dcControl1.sizeBox.Text = values[194];
+                    this.weaponsControl.dcControl2.sizeBox.Text = values[195];
+                    this.weaponsControl.dcControl1.locationChoice.SelectedIndex = int.Parse(values[196]);
+                    this.weaponsControl.dcControl2.locationChoice.SelectedIndex = int.Parse(values[197]);
                 }
-                this.weaponsControl.miscWeightVitalBox.Text = array[12];
-                if (num > 2.0)
+                this.weaponsControl.miscWeightVitalBox.Text = values[12];
+                if (formatLevel > 2)
                 {
-                    this.weaponsControl.miscWeightHullBox.Text = array[198];
-                    this.weaponsControl.miscWeightDeckBox.Text = array[199];
-                    this.weaponsControl.miscWeightAboveBox.Text = array[200];
-                    this.weaponsControl.voidWeightBox.Text = array[246];
+                    this.weaponsControl.miscWeightHullBox.Text = values[198];
+                    this.weaponsControl.miscWeightDeckBox.Text = values[199];
+                    this.weaponsControl.miscWeightAboveBox.Text = values[200];
+                    this.weaponsControl.voidWeightBox.Text = values[246];
                 }
-                this.armourControl.beltMainBox.Text = array[80];
-                this.armourControl.beltMainLengthBox.Text = array[81];
-                this.armourControl.beltMainHeightBox.Text = array[82];
-                this.armourControl.beltEndsBox.Text = array[83];
-                this.armourControl.beltEndsLengthBox.Text = array[84];
-                this.armourControl.beltEndsHeightBox.Text = array[85];
-                this.armourControl.beltUpperBox.Text = array[86];
-                this.armourControl.beltUpperLengthBox.Text = array[87];
-                this.armourControl.beltUpperHeightBox.Text = array[88];
-                if (num > 2.0)
+                this.armourControl.beltMainBox.Text = values[80];
+                this.armourControl.beltMainLengthBox.Text = values[81];
+                this.armourControl.beltMainHeightBox.Text = values[82];
+                this.armourControl.beltEndsBox.Text = values[83];
+                this.armourControl.beltEndsLengthBox.Text = values[84];
+                this.armourControl.beltEndsHeightBox.Text = values[85];
+                this.armourControl.beltUpperBox.Text = values[86];
+                this.armourControl.beltUpperLengthBox.Text = values[87];
+                this.armourControl.beltUpperHeightBox.Text = values[88];
+                if (formatLevel > 2)
                 {
-                    this.armourControl.beltMainInclineBox.Text = array[201];
-                    this.armourControl.bulgeBox.Text = array[202];
-                    this.armourControl.bulgeLengthBox.Text = array[203];
-                    this.armourControl.bulgeHeightBox.Text = array[204];
+                    this.armourControl.beltMainInclineBox.Text = values[201];
+                    this.armourControl.bulgeBox.Text = values[202];
+                    this.armourControl.bulgeLengthBox.Text = values[203];
+                    this.armourControl.bulgeHeightBox.Text = values[204];
                 }
-                this.armourControl.bulkheadBox.Text = array[89];
-                this.armourControl.bulkheadLengthBox.Text = array[90];
-                this.armourControl.bulkheadHeightBox.Text = array[91];
+                this.armourControl.bulkheadBox.Text = values[89];
+                this.armourControl.bulkheadLengthBox.Text = values[90];
+                this.armourControl.bulkheadHeightBox.Text = values[91];
                 // Level-2 files have no bulkhead beam, so it is set to the hull beam minus 20 and
                 // shown to two decimals. Example: beam 70 gives 50.00.
-                if (num == 2.0)
+                if (formatLevel == 2)
                 {
                     this.armourControl.bulkheadBeam = this.hullControl.beam - 20f;
                     this.armourControl.bulkheadBeamBox.Text = this.armourControl.bulkheadBeam.ToString("n2");
                 }
                 else
                 {
-                    this.armourControl.bulkheadType.SelectedIndex = int.Parse(array[205]);
-                    this.armourControl.bulkheadBeamBox.Text = array[206];
+                    this.armourControl.bulkheadType.SelectedIndex = int.Parse(values[205]);
+                    this.armourControl.bulkheadBeamBox.Text = values[206];
                 }
-                this.armourControl.deckBox.Text = array[107];
-                if (num > 2.0)
+                this.armourControl.deckBox.Text = values[107];
+                if (formatLevel > 2)
                 {
-                    this.armourControl.deckFCBox.Text = array[207];
-                    this.armourControl.deckQDBox.Text = array[208];
-                    this.armourControl.deckCoverage.SelectedIndex = int.Parse(array[209]);
+                    this.armourControl.deckFCBox.Text = values[207];
+                    this.armourControl.deckQDBox.Text = values[208];
+                    this.armourControl.deckCoverage.SelectedIndex = int.Parse(values[209]);
                 }
-                this.armourControl.conningForBox.Text = array[108];
-                if (num > 2.0)
+                this.armourControl.conningForBox.Text = values[108];
+                if (formatLevel > 2)
                 {
-                    this.armourControl.conningAftBox.Text = array[210];
+                    this.armourControl.conningAftBox.Text = values[210];
                 }
-                this.engineControl.speedMaxBox.Text = array[109];
-                this.engineControl.speedCruiseBox.Text = array[110];
-                this.engineControl.rangeBox.Text = array[111];
-                this.engineControl.shaftsBox.Text = array[112];
-                this.engineControl.pctCoalBox.Text = array[113];
+                this.engineControl.speedMaxBox.Text = values[109];
+                this.engineControl.speedCruiseBox.Text = values[110];
+                this.engineControl.rangeBox.Text = values[111];
+                this.engineControl.shaftsBox.Text = values[112];
+                this.engineControl.pctCoalBox.Text = values[113];
                 // Check states are stored as "True"/"False" text. Any other text, including a line
                 // whose separators were swapped, reads as unchecked.
-                this.engineControl.fuelCheckedList.SetItemChecked(0, array[114] == "True");
-                this.engineControl.fuelCheckedList.SetItemChecked(1, array[115] == "True");
-                this.engineControl.fuelCheckedList.SetItemChecked(2, array[116] == "True");
-                this.engineControl.fuelCheckedList.SetItemChecked(3, array[117] == "True");
-                this.engineControl.fuelCheckedList.SetItemChecked(4, array[118] == "True");
-                this.engineControl.engineCheckedList.SetItemChecked(0, array[119] == "True");
-                this.engineControl.engineCheckedList.SetItemChecked(1, array[120] == "True");
-                this.engineControl.engineCheckedList.SetItemChecked(2, array[121] == "True");
-                this.engineControl.driveCheckedList.SetItemChecked(0, array[122] == "True");
-                this.engineControl.driveCheckedList.SetItemChecked(1, array[123] == "True");
-                this.engineControl.driveCheckedList.SetItemChecked(2, array[124] == "True");
-                this.engineControl.driveCheckedList.SetItemChecked(3, array[125] == "True");
-                this.performanceControl.trimBox.Text = array[126];
+                this.engineControl.fuelCheckedList.SetItemChecked(0, values[114] == "True");
+                this.engineControl.fuelCheckedList.SetItemChecked(1, values[115] == "True");
+                this.engineControl.fuelCheckedList.SetItemChecked(2, values[116] == "True");
+                this.engineControl.fuelCheckedList.SetItemChecked(3, values[117] == "True");
+                this.engineControl.fuelCheckedList.SetItemChecked(4, values[118] == "True");
+                this.engineControl.engineCheckedList.SetItemChecked(0, values[119] == "True");
+                this.engineControl.engineCheckedList.SetItemChecked(1, values[120] == "True");
+                this.engineControl.engineCheckedList.SetItemChecked(2, values[121] == "True");
+                this.engineControl.driveCheckedList.SetItemChecked(0, values[122] == "True");
+                this.engineControl.driveCheckedList.SetItemChecked(1, values[123] == "True");
+                this.engineControl.driveCheckedList.SetItemChecked(2, values[124] == "True");
+                this.engineControl.driveCheckedList.SetItemChecked(3, values[125] == "True");
+                this.performanceControl.trimBox.Text = values[126];
             }
             // The flag is cleared before the three change handlers run, so they perform a full
             // recalculation with the loaded values.
@@ -779,16 +768,15 @@ namespace SpringSharpMono
         /// <summary>
         /// Writes the data file: a header carrying the local decimal separator, then 280 value
         /// lines in the fixed order OpenFileCalc reads, then the report text. Each line written
-        /// after the header is read back into array[k], where k counts from 0.
+        /// after the header is read back into values[k], where k counts from 0.
         /// </summary>
         private void SaveMenuStripMenuItemClick(object sender, EventArgs e)
         {
             if (this.saveFile.ShowDialog() == DialogResult.OK)
             {
-                string text = this.saveFile.FileName;
                 if (this.saveFile.FileName != null)
                 {
-                    StreamWriter streamWriter = File.CreateText(text);
+                    StreamWriter streamWriter = File.CreateText(this.saveFile.FileName);
                     // Produces "SpringSharp Version 3.0" or "SpringSharp Version 3,0". Character
                     // 21 is the separator that OpenFileCalc compares on load.
                     streamWriter.WriteLine("SpringSharp Version 3" + this.usersDecimal + "0");
@@ -1332,7 +1320,6 @@ namespace SpringSharpMono
                 if (MessageBox.Show("Do you want to close the program?", "SpringSharp", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                 {
                     base.Dispose();
-                    return;
                 }
             }
             else if (MessageBox.Show("Do you want to close this ship?", "SpringSharp", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
@@ -1519,20 +1506,15 @@ namespace SpringSharpMono
         /// </summary>
         private void ToolStripButtonButtonClick(object sender, EventArgs e)
         {
-            string text = this.toolStripButton.Text;
-            if (!(text == "Make report"))
-            {
-                if (!(text == "Save report"))
-                {
-                    return;
-                }
-            }
-            else
+            string caption = this.toolStripButton.Text;
+            if (caption == "Make report")
             {
                 this.CreateMenuStripMenuItemClick(null, null);
-                return;
             }
-            this.SaveReportMenuStripMenuItemClick(null, null);
+            else if (caption == "Save report")
+            {
+                this.SaveReportMenuStripMenuItemClick(null, null);
+            }
         }
 
         /// <summary>
@@ -1575,7 +1557,7 @@ namespace SpringSharpMono
             }
             else if (checkDate <= 1890)
             {
-                result = 1f - (float)((1890 - checkDate) / 66.666664f);
+                result = 1f - (1890 - checkDate) / 66.666664f;
             }
             else
             {
@@ -1733,7 +1715,6 @@ namespace SpringSharpMono
                 if (this.toolStripStatus.Text == checkString || (this.toolStripStatus.Text.StartsWith("OK") && checkString == "OK"))
                 {
                     this.toolStripStatus.Text = "OK - Composite strength = " + this.performanceControl.strengthComp.ToString("n2");
-                    return;
                 }
             }
             else if (this.toolStripStatus.Text.StartsWith("OK"))
@@ -1748,7 +1729,7 @@ namespace SpringSharpMono
         /// </summary>
         public void ChangeStatus()
         {
-            if (this.performanceControl.strengthCompositeBox.Text == "NaN" || (double)this.performanceControl.strengthComp < 0.5)
+            if (this.performanceControl.strengthCompositeBox.Text == "NaN" || this.performanceControl.strengthComp < 0.5)
             {
                 this.toolStripButton.Text = "Incomplete";
                 this.toolStripButton.Image = this.deleteMenuStripMenuItem.Image;
