@@ -42,7 +42,7 @@ namespace SpringSharpMono {
         public float speedCruise;
         public float speedHp;
         public float speedMax;
-        public float speedStep;
+        public float searchValue;
         public float storeBunker;
         public float storePower;
         public float waveCruise;
@@ -371,47 +371,47 @@ namespace SpringSharpMono {
                 // survives. The matching call at the end relocks.
                 PowerLockbtnClick(null, null);
                 speedMaxBox.Text = "0";
-                speedStep = 0.0f;
+                searchValue = 0.0f;
                 // Brackets the max speed that the locked horsepower (storePower) buys. Each write
                 // to speedMaxBox fires SpeedMaxBoxTextChanged, which unlocks nothing but re-runs
                 // ResistanceCalc and so refreshes hpMax. The steps shrink tenfold each pass: 10,
                 // 1, 0.1 and so on down to 0.00001 knots.
-                while (hpMax <= storePower && speedStep < 50.0) {
-                    speedStep += 10.0f;
-                    speedMaxBox.Text = speedStep.ToString();
+                while (hpMax <= storePower && searchValue < 50.0) {
+                    searchValue += 10.0f;
+                    speedMaxBox.Text = searchValue.ToString();
                 }
 
                 // Each pass reverses direction. It steps back below the target power with the
-                // finer step, so speedStep oscillates ever closer to the speed where hpMax equals
+                // finer step, so searchValue oscillates ever closer to the speed where hpMax equals
                 // storePower.
-                while (hpMax >= storePower && speedStep > 0.0) {
-                    speedStep -= 1.0f;
-                    speedMaxBox.Text = speedStep.ToString();
+                while (hpMax >= storePower && searchValue > 0.0) {
+                    searchValue -= 1.0f;
+                    speedMaxBox.Text = searchValue.ToString();
                 }
 
-                while (hpMax <= storePower && speedStep < 50.0) {
-                    speedStep += 0.1f;
-                    speedMaxBox.Text = speedStep.ToString();
+                while (hpMax <= storePower && searchValue < 50.0) {
+                    searchValue += 0.1f;
+                    speedMaxBox.Text = searchValue.ToString();
                 }
 
-                while (hpMax >= storePower && speedStep > 0.0) {
-                    speedStep -= 0.01f;
-                    speedMaxBox.Text = speedStep.ToString();
+                while (hpMax >= storePower && searchValue > 0.0) {
+                    searchValue -= 0.01f;
+                    speedMaxBox.Text = searchValue.ToString();
                 }
 
-                while (hpMax <= storePower && speedStep < 50.0) {
-                    speedStep += 0.001f;
-                    speedMaxBox.Text = speedStep.ToString();
+                while (hpMax <= storePower && searchValue < 50.0) {
+                    searchValue += 0.001f;
+                    speedMaxBox.Text = searchValue.ToString();
                 }
 
-                while (hpMax >= storePower && speedStep > 0.0) {
-                    speedStep -= 0.0001f;
-                    speedMaxBox.Text = speedStep.ToString();
+                while (hpMax >= storePower && searchValue > 0.0) {
+                    searchValue -= 0.0001f;
+                    speedMaxBox.Text = searchValue.ToString();
                 }
 
-                while (hpMax <= storePower && speedStep < 50.0) {
-                    speedStep += 0.00001f;
-                    speedMaxBox.Text = speedStep.ToString();
+                while (hpMax <= storePower && searchValue < 50.0) {
+                    searchValue += 0.00001f;
+                    speedMaxBox.Text = searchValue.ToString();
                 }
 
                 // Range is searched the same way, so that the bunker tonnage stays at the value
@@ -419,25 +419,25 @@ namespace SpringSharpMono {
                 // set, because without either bunker never grows and the first loop would not end.
                 if (range > 0.0 && speedCruise > 0.0) {
                     rangeBox.Text = "0";
-                    speedStep = 0.0f;
+                    searchValue = 0.0f;
                     while (bunker <= storeBunker) {
-                        speedStep += 1000.0f;
-                        rangeBox.Text = speedStep.ToString();
+                        searchValue += 1000.0f;
+                        rangeBox.Text = searchValue.ToString();
                     }
 
                     while (bunker >= storeBunker) {
-                        speedStep -= 100.0f;
-                        rangeBox.Text = speedStep.ToString();
+                        searchValue -= 100.0f;
+                        rangeBox.Text = searchValue.ToString();
                     }
 
                     while (bunker <= storeBunker) {
-                        speedStep += 10.0f;
-                        rangeBox.Text = speedStep.ToString();
+                        searchValue += 10.0f;
+                        rangeBox.Text = searchValue.ToString();
                     }
 
                     while (bunker >= storeBunker) {
-                        speedStep -= 1.0f;
-                        rangeBox.Text = speedStep.ToString();
+                        searchValue -= 1.0f;
+                        rangeBox.Text = searchValue.ToString();
                     }
                 }
 
