@@ -407,7 +407,7 @@ namespace SpringSharpMono
 				// The cap applies above a third of the beam and grows quadratically past it. With
 				// beam 60 the threshold is 20, and a freeboard of 25 becomes 25·25/20 = 31.25.
 				if (freeboard > hull.beam / 3)
-					freeboardCap = (float)(freeboard * freeboard / (hull.beam / 3));
+					freeboardCap = freeboard * freeboard / (hull.beam / 3);
 				else if ((gun1.mountType.SelectedIndex == 0 && gun1.gunSubG1 + gun1.gunSubG2 > 0) ||
 					(gun2.mountType.SelectedIndex == 0 && gun2.gunSubG1 + gun2.gunSubG2 > 0) ||
 					(gun3.mountType.SelectedIndex == 0 && gun3.gunSubG1 + gun3.gunSubG2 > 0) ||
@@ -459,7 +459,7 @@ namespace SpringSharpMono
 			dashedPen.DashStyle = DashStyle.Dash;
 			Pen boldPenTri = new Pen(Color.Black, 6);
 			boldPenTri.EndCap = boldPenTri.StartCap = LineCap.Triangle;
-			Pen P = new Pen(Color.Cyan, 2);
+			Pen highlightPen = new Pen(Color.Cyan, 2);
 			Pen boldPenUpper = new Pen(Color.White, 4);
 			boldPenUpper.EndCap = LineCap.ArrowAnchor;
 
@@ -591,7 +591,7 @@ namespace SpringSharpMono
 						hp[2].Y = hp[1].Y;
 
 						//Subsurface bow Z
-						hp[3].X = hp[1].X + Feet2pixels((float)lengthRam);
+						hp[3].X = hp[1].X + Feet2pixels(lengthRam);
 						hp[3].Y = hp[1].Y + Feet2pixels(hull.draught * 0.667f);
 
 						// Forward end extent
@@ -605,7 +605,7 @@ namespace SpringSharpMono
 						hp[2].Y = hp[1].Y + Feet2pixels(hull.draught * 0.333f);
 
 						//Subsurface bow Z
-						hp[3].X = hp[1].X + Feet2pixels((float)lengthRam);
+						hp[3].X = hp[1].X + Feet2pixels(lengthRam);
 						hp[3].Y = hp[1].Y + Feet2pixels(hull.draught * 0.667f);
 
 						// Forward end extent
@@ -634,10 +634,7 @@ namespace SpringSharpMono
 
 					// Bottom line (from aft in front of prop)
 					Pen wP = new Pen(Color.White);
-					// eP and sP refer to the same Pen object as wP, so the three cap assignments
-					// all set caps on that one pen.
-					Pen eP = wP, sP = wP;
-					wP.EndCap = eP.StartCap = sP.StartCap = LineCap.SquareAnchor;
+					wP.EndCap = wP.StartCap = LineCap.SquareAnchor;
 
 					// WL LENGTH measurements
 					if (hull.scale.SelectedIndex == 0)
@@ -650,9 +647,9 @@ namespace SpringSharpMono
 					{
 						// The scale bar shows 10 metres converted to feet, because Feet2pixels
 						// takes feet.
-						graphic.DrawLine(wP, shp[1].X, 23, shp[1].X - Feet2pixels(10 / 0.3048f), 23);
+						graphic.DrawLine(wP, shp[1].X, 23, shp[1].X - Feet2pixels(10 / main.FEET2METRES), 23);
 						graphic.DrawString("10 metres", new Font("Tahoma", 7), Brushes.White,
-						                   shp[1].X - Feet2pixels(10 / 0.3048f) - 2, 11);
+						                   shp[1].X - Feet2pixels(10 / main.FEET2METRES) - 2, 11);
 					}
 				}
 				else // No hull data yet
@@ -759,7 +756,7 @@ namespace SpringSharpMono
 			if (qdAftBox.ContainsFocus)
 			{
 				graphic.DrawLine(boldPenTri, shp[9].X - 3, shp[9].Y, shp[9].X - 3, shp[0].Y);
-				graphic.DrawLine(P, shp[9].X - 3, shp[9].Y, shp[9].X - 3, shp[0].Y);
+				graphic.DrawLine(highlightPen, shp[9].X - 3, shp[9].Y, shp[9].X - 3, shp[0].Y);
 				graphic.DrawLine(boldPenUpper, shp[8].X, shp[8].Y, shp[9].X, shp[9].Y);
 				gString = "Enter the Freeboard height at the Stern";
 			}
@@ -772,20 +769,20 @@ namespace SpringSharpMono
 			else if (qdLengthBox.ContainsFocus)
 			{
 				graphic.DrawLine(boldPenTri, shp[0].X, shp[0].Y - 3, shp[8].X, shp[0].Y - 3);
-				graphic.DrawLine(P, shp[0].X, shp[0].Y - 3, shp[8].X, shp[0].Y - 3);
+				graphic.DrawLine(highlightPen, shp[0].X, shp[0].Y - 3, shp[8].X, shp[0].Y - 3);
 				gString = "Enter the Quarter deck length as a % of the ship's length at the waterline";
 			}
 			else if (qdForBox.ContainsFocus)
 			{
 				graphic.DrawLine(boldPenTri, shp[8].X - 3, shp[8].Y, shp[8].X - 3, shp[0].Y);
-				graphic.DrawLine(P, shp[8].X - 3, shp[8].Y, shp[8].X - 3, shp[0].Y);
+				graphic.DrawLine(highlightPen, shp[8].X - 3, shp[8].Y, shp[8].X - 3, shp[0].Y);
 				graphic.DrawLine(boldPenUpper, shp[9].X, shp[9].Y, shp[8].X - 5, shp[8].Y);
 				gString = "Enter the Freeboard height at the front of the Quarter deck aft of any break";
 			}
 			else if (adAftBox.ContainsFocus)
 			{
 				graphic.DrawLine(boldPenTri, shp[7].X + 3, shp[7].Y, shp[7].X + 3, shp[0].Y);
-				graphic.DrawLine(P, shp[7].X + 3, shp[7].Y, shp[7].X + 3, shp[0].Y);
+				graphic.DrawLine(highlightPen, shp[7].X + 3, shp[7].Y, shp[7].X + 3, shp[0].Y);
 				graphic.DrawLine(boldPenUpper, shp[6].X, shp[6].Y, shp[7].X + 5, shp[7].Y);
 				gString = "Enter the Freeboard height at the back of the Aft deck forward of any break";
 			}
@@ -793,20 +790,20 @@ namespace SpringSharpMono
 			else if (fdLengthBox.ContainsFocus)
 			{
 				graphic.DrawLine(boldPenTri, shp[5].X, shp[0].Y - 3, shp[4].X, shp[0].Y - 3);
-				graphic.DrawLine(P, shp[5].X, shp[0].Y - 3, shp[4].X, shp[0].Y - 3);
+				graphic.DrawLine(highlightPen, shp[5].X, shp[0].Y - 3, shp[4].X, shp[0].Y - 3);
 				gString = "Enter the Forward deck length as a % of the ship's length at the waterline";
 			}
 			else if (adForBox.ContainsFocus)
 			{
 				graphic.DrawLine(boldPenTri, shp[6].X - 3, shp[6].Y, shp[6].X - 3, shp[0].Y);
-				graphic.DrawLine(P, shp[6].X - 3, shp[6].Y, shp[6].X - 3, shp[0].Y);
+				graphic.DrawLine(highlightPen, shp[6].X - 3, shp[6].Y, shp[6].X - 3, shp[0].Y);
 				graphic.DrawLine(boldPenUpper, shp[7].X, shp[7].Y, shp[6].X - 5, shp[6].Y);
 				gString = "Enter the Freeboard height at the front of the Aft deck aft of any break";
 			}
 			else if (fdAftBox.ContainsFocus)
 			{
 				graphic.DrawLine(boldPenTri, shp[5].X + 3, shp[5].Y, shp[5].X + 3, shp[0].Y);
-				graphic.DrawLine(P, shp[5].X + 3, shp[5].Y, shp[5].X + 3, shp[0].Y);
+				graphic.DrawLine(highlightPen, shp[5].X + 3, shp[5].Y, shp[5].X + 3, shp[0].Y);
 				graphic.DrawLine(boldPenUpper, shp[4].X, shp[4].Y, shp[5].X + 5, shp[5].Y);
 				gString = "Enter the Freeboard height at the back of the Forward deck forward of any break";
 			}
@@ -814,34 +811,34 @@ namespace SpringSharpMono
 			else if (fcLengthBox.ContainsFocus)
 			{
 				graphic.DrawLine(boldPenTri, shp[3].X, shp[0].Y - 3, shp[1].X, shp[0].Y - 3);
-				graphic.DrawLine(P, shp[3].X, shp[0].Y - 3, shp[1].X, shp[0].Y - 3);
+				graphic.DrawLine(highlightPen, shp[3].X, shp[0].Y - 3, shp[1].X, shp[0].Y - 3);
 				gString = "Enter the Forecastle length as a % of the ship's length at the waterline";
 			}
 			else if (fdForBox.ContainsFocus)
 			{
 				graphic.DrawLine(boldPenTri, shp[4].X - 3, shp[4].Y, shp[4].X - 3, shp[0].Y);
-				graphic.DrawLine(P, shp[4].X - 3, shp[4].Y, shp[4].X - 3, shp[0].Y);
+				graphic.DrawLine(highlightPen, shp[4].X - 3, shp[4].Y, shp[4].X - 3, shp[0].Y);
 				graphic.DrawLine(boldPenUpper, shp[5].X, shp[5].Y, shp[4].X - 5, shp[4].Y);
 				gString = "Enter the Freeboard height at the front of the Forward deck aft of any break";
 			}
 			else if (fcAftBox.ContainsFocus)
 			{
 				graphic.DrawLine(boldPenTri, shp[3].X + 3, shp[3].Y, shp[3].X + 3, shp[0].Y);
-				graphic.DrawLine(P, shp[3].X + 3, shp[3].Y, shp[3].X + 3, shp[0].Y);
+				graphic.DrawLine(highlightPen, shp[3].X + 3, shp[3].Y, shp[3].X + 3, shp[0].Y);
 				graphic.DrawLine(boldPenUpper, shp[2].X, shp[2].Y, shp[3].X + 5, shp[3].Y);
 				gString = "Enter the Freeboard height at the back of the Forecastle forward of any break";
 			}
 			else if (fcForBox.ContainsFocus)
 			{
 				graphic.DrawLine(boldPenTri, shp[2].X + 3, shp[2].Y, shp[2].X + 3, shp[0].Y);
-				graphic.DrawLine(P, shp[2].X + 3, shp[2].Y, shp[2].X + 3, shp[0].Y);
+				graphic.DrawLine(highlightPen, shp[2].X + 3, shp[2].Y, shp[2].X + 3, shp[0].Y);
 				graphic.DrawLine(boldPenUpper, shp[3].X, shp[3].Y, shp[2].X, shp[2].Y);
 				gString = "Enter the Freeboard height at the Stem (front of bow)";
 			}
 			else if (lengthBowBox.ContainsFocus)
 			{
 				graphic.DrawLine(boldPenTri, shp[1].X + 3, shp[1].Y, shp[2].X + 3, shp[2].Y);
-				graphic.DrawLine(P, shp[1].X + 3, shp[1].Y, shp[2].X + 3, shp[2].Y);
+				graphic.DrawLine(highlightPen, shp[1].X + 3, shp[1].Y, shp[2].X + 3, shp[2].Y);
 				gString = "Enter the overall stem angle in degrees from the waterline(forward = +ve, Aft = -ve)";
 			}
 			else if (lengthRamBox.ContainsFocus)
@@ -878,7 +875,7 @@ namespace SpringSharpMono
 			graphic.DrawRectangle(Pens.White, 448, 135, 36, 9); //keyboard reminder
 			dashedPen.Dispose();
 			boldPenTri.Dispose();
-			P.Dispose();
+			highlightPen.Dispose();
 			boldPenUpper.Dispose();
 		}
 
@@ -900,8 +897,8 @@ namespace SpringSharpMono
 		void BtnSavePicClick(object sender, System.EventArgs e)
 		{
 			// Get sizes
-			Graphics control = this.CreateGraphics();
-			Image image = new Bitmap(494, 156, control);
+			Graphics controlGraphics = this.CreateGraphics();
+			Image image = new Bitmap(494, 156, controlGraphics);
 			Graphics g = Graphics.FromImage(image);
 			g.CompositingQuality = CompositingQuality.HighQuality;
 			g.FillRectangle(Brushes.SteelBlue, g.VisibleClipBounds);
@@ -912,7 +909,7 @@ namespace SpringSharpMono
 				image.Save(picSave.FileName);
 			g.Dispose();
 			image.Dispose();
-			control.Dispose();
+			controlGraphics.Dispose();
 		}
 
 		#region Component Designer generated code
