@@ -35,7 +35,7 @@ namespace SpringSharpMono
             layoutG1.SelectedIndex = layoutG2.SelectedIndex = 18;
             verticalPic.Invalidate();
             horizontalPic.Invalidate();
-            gunName = this.Parent.Text.ToString();
+            gunName = this.Parent.Text;
         }
 
         private void ScaleChoiceSelectedIndexChanged(object sender, EventArgs e)
@@ -876,17 +876,17 @@ namespace SpringSharpMono
         }
 
         /// <summary>
-        /// Mount diameter from barrels per mount: indices fall in groups of three (mountWidth / 3),
+        /// Mount diameter from barrels per mount: indices fall in groups of three (mountNoIndex / 3),
         /// each with its own factor and exponent. An index outside 0-14 gives factor 0, so only the
         /// small-calibre term below is left.
         /// </summary>
-        private float DiameterCalc(int mountWidth, float calibre, float weightAdj)
+        private float DiameterCalc(int mountNoIndex, float calibre, float weightAdj)
         {
             float factor = 0f;
             float exponent = 0f;
-            if (mountWidth >= 0 && mountWidth <= 14)
+            if (mountNoIndex >= 0 && mountNoIndex <= 14)
             {
-                switch (mountWidth / 3)
+                switch (mountNoIndex / 3)
                 {
                     case 0:
                         factor = 1.44f;
@@ -1031,7 +1031,7 @@ namespace SpringSharpMono
 
             box.Text = "      " + barrels.ToString() + " - " + calibre.ToString("n2") + "\" / ";
             // Shows one decimal of millimetres for bores under 100 mm and whole millimetres above.
-            box.AppendText(main.MetricCalc(calibre, Con.inch2mm).ToString(calibre * 25.4f < 100f ? "n1" : "n0"));
+            box.AppendText(main.MetricCalc(calibre, Con.inch2mm).ToString(calibre * main.INCH2MM < 100f ? "n1" : "n0"));
             box.AppendText(" mm " + calLength.ToString("n1") + " cal gun");
             if (barrels > 1)
                 box.AppendText("s");

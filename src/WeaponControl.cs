@@ -110,19 +110,19 @@ namespace SpringSharpMono
 				main = (MainForm)ParentForm;
 				// Any name not listed, including other dc controls, falls to the second depth
 				// charge label.
-				if(Name.ToString() == "torpControl1")
+				if(Name == "torpControl1")
 				{
 					weaponName = "Main Torpedoes";
 				}
-				else if(Name.ToString() == "torpControl2")
+				else if(Name == "torpControl2")
 				{
 					weaponName = "2nd Torpedoes";
 				}
-				else if(Name.ToString() == "mineControl1")
+				else if(Name == "mineControl1")
 				{
 					weaponName = "Mines";
 				}
-				else if(Name.ToString() == "dcControl1")
+				else if(Name == "dcControl1")
 				{
 					weaponName = "Main DC/AS Mortars";
 				}
